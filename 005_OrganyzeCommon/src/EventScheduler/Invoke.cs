@@ -1,0 +1,4 @@
+namespace EventScheduler
+{
+    public delegate void Invoke(string scheduleName);
+}

@@ -1,0 +1,7 @@
+namespace EventScheduler
+{
+    public enum ScheduleType
+    {
+        ONETIME, INTERVAL, DAILY, WEEKLY, MONTHLY
+    };
+}

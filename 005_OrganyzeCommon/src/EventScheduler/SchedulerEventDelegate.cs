@@ -1,0 +1,4 @@
+namespace EventScheduler
+{
+    public delegate void SchedulerEventDelegate(SchedulerEventType type, string scheduleName);
+}

@@ -1,0 +1,7 @@
+namespace EventScheduler
+{
+    public enum SchedulerEventType
+    {
+        CREATED, DELETED, INVOKED
+    };
+}

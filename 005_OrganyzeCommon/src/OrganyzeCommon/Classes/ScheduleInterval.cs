@@ -1,0 +1,7 @@
+namespace OrganyzeCommon.Classes
+{
+    public enum ScheduleInterval
+    {
+        EveryDay, EveryWeek, EveryMonth
+    };
+}
