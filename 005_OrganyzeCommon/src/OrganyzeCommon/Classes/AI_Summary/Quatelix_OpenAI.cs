@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using OrganyzeCommon.Classes.AI_Summary.ServerAPIs;
-using OrganyzeCommon.Classes.Processing;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;

@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.SQLite;
 using System.Collections.Generic;
 using OrganyzeCommon.Classes.dbProviders;
-using OrganyzeCommon.Classes.Processing;
-using OrganyzeCommon.Classes.ProcessingAI;
 using OrganyzeCommon.Classes.logics;
 
 namespace OrganyzeCommon.Classes.AI_Summary
