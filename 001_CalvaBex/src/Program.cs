@@ -2,7 +2,7 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.ApplicationServices;
-using TaldalinCommon.ContextMenu1;
+using OrganyzeCommon.ContextMenu1;
 
 namespace CalvaBex
 {
@@ -18,8 +18,8 @@ namespace CalvaBex
                 // With no argument this throws, the message is shown with a TOP: prefix, and the
                 // window below still opens.
                 string rpath = Arguments[0];
-                int folder1ordoc0 = TaldalinCommon.ContextMenu1.Global_val.FileType_Get(rpath);
-                TaldalinCommon.ContextMenu1.Global_val.Set_SelectedPaths(rpath, folder1ordoc0, CommandLineArguments.Command_AISummary);
+                int folder1ordoc0 = OrganyzeCommon.ContextMenu1.Global_val.FileType_Get(rpath);
+                OrganyzeCommon.ContextMenu1.Global_val.Set_SelectedPaths(rpath, folder1ordoc0, CommandLineArguments.Command_AISummary);
             }
             catch (Exception Ex)
             {
@@ -57,8 +57,8 @@ namespace CalvaBex
             // Index 1 because Run passes Environment.GetCommandLineArgs(), whose element 0 is the
             // executable path. Main's Arguments leave that out, so there the path is at index 0.
             string rpath = e.CommandLine[1];
-            int folder1ordoc0 = TaldalinCommon.ContextMenu1.Global_val.FileType_Get(rpath);
-            TaldalinCommon.ContextMenu1.Global_val.Set_SelectedPaths(rpath, folder1ordoc0, CommandLineArguments.Command_AISummary);
+            int folder1ordoc0 = OrganyzeCommon.ContextMenu1.Global_val.FileType_Get(rpath);
+            OrganyzeCommon.ContextMenu1.Global_val.Set_SelectedPaths(rpath, folder1ordoc0, CommandLineArguments.Command_AISummary);
             // Raises the already open window after the new path is recorded.
             e.BringToForeground = true;
         }

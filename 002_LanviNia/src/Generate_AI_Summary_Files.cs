@@ -17,11 +17,9 @@ using OrganyzeCommon.Classes;
 using OrganyzeCommon.Classes.AI_Summary;
 using OrganyzeCommon.Classes.AI_Summary.ServerAPIs;
 using OrganyzeCommon.Classes.Annotate;
-using OrganyzeCommon.Classes.Flag_Document;
-using OrganyzeCommon.Classes.LogicNP.FolderView;
-using OrganyzeCommon.Classes.LogicNP.FolderView.Sort;
 using OrganyzeCommon.Classes.TextToSpeech;
 using RalreVex;
+using ContextMenu1 = OrganyzeCommon.ContextMenu1;
 
 
 namespace LanviNia
