@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using edu.calnelix.nlp.ling;
-using edu.calnelix.nlp.pipeline;
 using edu.calnelix.nlp.process;
 using edu.calnelix.nlp.util;
-using edu.calnelix.nlp.sequences;
-using Taldalin_File_Reader;
 using java.io;
 using ikvm.io;
 using com.sun.org.apache.xerces.@internal.impl.io;
