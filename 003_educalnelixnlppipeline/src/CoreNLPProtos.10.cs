@@ -8,13 +8,10 @@ namespace edu.calnelix.nlp.pipeline
     using java.io;
     using java.lang;
     using Descriptor = com.google.protobuf.Descriptors.Descriptor;
-    using EnumDescriptor = com.google.protobuf.Descriptors.EnumDescriptor;
-    using EnumValueDescriptor = com.google.protobuf.Descriptors.EnumValueDescriptor;
     using FieldDescriptor = com.google.protobuf.Descriptors.FieldDescriptor;
-    using FileDescriptor = com.google.protobuf.Descriptors.FileDescriptor;
     using OneofDescriptor = com.google.protobuf.Descriptors.OneofDescriptor;
 
-    public sealed partial class CoreNLPProtos : object
+    public sealed partial class CoreNLPProtos : java.lang.Object
     {
         public sealed partial class Token : com.google.protobuf.GeneratedMessageV3.ExtendableMessage, CoreNLPProtos.TokenOrBuilder, com.google.protobuf.GeneratedMessageV3.ExtendableMessageOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
         {

@@ -383,12 +383,6 @@ namespace edu.calnelix.nlp.pipeline
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public override com.google.protobuf.AbstractMessage.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-				{
-					return this.mergeUnknownFields(ufs);
-				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
 				public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
 				{
 					return this.mergeFrom(cis, erl);
@@ -398,36 +392,6 @@ namespace edu.calnelix.nlp.pipeline
 				public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
 				{
 					return this.mergeFrom(m);
-				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public override com.google.protobuf.AbstractMessage.Builder __ncf3599c2f6a0d24b1ef6a699()
-				{
-					return this.clear();
-				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public override com.google.protobuf.AbstractMessage.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
-				{
-					return this.clearOneof(dod);
-				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public override com.google.protobuf.AbstractMessage.Builder __n5a29863c39811c002e3c2751()
-				{
-					return this.clone();
-				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public override com.google.protobuf.Message.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
-				{
-					return this.mergeUnknownFields(ufs);
-				}
-
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public override com.google.protobuf.Message.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet ufs)
-				{
-					return this.setUnknownFields(ufs);
 				}
 			}
 		}

@@ -3,28 +3,13 @@ namespace edu.calnelix.nlp.pipeline {
     public sealed partial class Quote : global::com.google.protobuf.GeneratedMessageV3, global::edu.calnelix.nlp.pipeline.CoreNLPProtos.QuoteOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)][global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)][global::IKVM.Attributes.LineNumberTableAttribute(26018)]
       public global::com.google.protobuf.Message.Builder __n6d8585a04abcb6470d26aa06() {
-        // These paired methods share a name but differ in return type. Each forwards to toBuilder,
-        // so behavior stays the same whichever interface view calls it.
+        // This forwards to toBuilder, so it returns a builder holding this quote's fields.
         return this.toBuilder();
       }
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)][global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)][global::IKVM.Attributes.LineNumberTableAttribute(26018)]
       public global::com.google.protobuf.Message.Builder __n19d7ef6c9e27195ab72dcbd4() {
         // This forwards to newBuilderForType, so it returns an empty builder of this type.
         return this.newBuilderForType();
-      }
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)][global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)][global::IKVM.Attributes.LineNumberTableAttribute(26018)]
-      public global::com.google.protobuf.MessageLite.Builder __n6d8585a04abcb6470d26aa06() {
-        return this.toBuilder();
-      }
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)][global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)][global::IKVM.Attributes.LineNumberTableAttribute(26018)]
-      public global::com.google.protobuf.MessageLite.Builder __n19d7ef6c9e27195ab72dcbd4() {
-        return this.newBuilderForType();
-      }
-      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)][global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)][global::IKVM.Attributes.LineNumberTableAttribute(26018)]
-      public global::com.google.protobuf.MessageLite __n9c734c7d9ca7f4af762bec1e() {
-        // This returns the shared default instance, the same object that mergeFrom compares
-        // against.
-        return this.getDefaultInstanceForType();
       }
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)][global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)][global::IKVM.Attributes.LineNumberTableAttribute(26018)]
       public global::com.google.protobuf.Message __n9c734c7d9ca7f4af762bec1e() {
@@ -572,7 +557,7 @@ namespace edu.calnelix.nlp.pipeline {
           if (!result.isInitialized()) {
             // The library's uninitialized-message exception is built and thrown unchecked here, so
             // callers get no checked exception declared for this path.
-            throw global::java.lang.Throwable.__nb13fd5996ee5e4f6b5d3ea20(global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(result));
+            throw global::com.google.protobuf.AbstractMessage.Builder.newUninitializedMessageException(result);
           }
           return result;
         }
@@ -584,7 +569,7 @@ namespace edu.calnelix.nlp.pipeline {
         160, 108, 235, 160, 76, 235, 160, 140, 235, 160, 
         76, 235, 160, 76, 235, 160, 76, 235, 160, 76, 
         235, 160, 140, 231, 154, 176, 104})]
-        private Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
+        internal Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent)
           : base(parent)
         {
           // String fields start as empty strings, not null, so a getter on a fresh builder never
@@ -612,7 +597,7 @@ namespace edu.calnelix.nlp.pipeline {
         160, 108, 235, 160, 76, 235, 160, 140, 235, 160, 
         76, 235, 160, 76, 235, 160, 76, 235, 160, 76, 
         235, 160, 140, 231, 154, 170, 104})]
-        private Builder() {
+        internal Builder() {
           // This mirrors the parent constructor. Both must keep the same defaults, or a builder's
           // starting state would depend on how it was created.
           this.text_ = "";

@@ -1,6 +1,6 @@
 namespace edu.calnelix.nlp.pipeline
 {
-	public sealed partial class CoreNLPProtos : global::System.Object
+	public sealed partial class CoreNLPProtos : global::java.lang.Object
 	{
 		[global::System.Serializable]
 		[global::IKVM.Attributes.Signature("Lcom/google/protobuf/GeneratedMessageV3$ExtendableMessage<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Sentence;>;Ledu/calnelix/nlp/pipeline/CoreNLPProtos$SentenceOrBuilder;")]

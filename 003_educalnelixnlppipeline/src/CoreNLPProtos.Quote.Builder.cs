@@ -1,7 +1,7 @@
 using System;
 namespace edu.calnelix.nlp.pipeline
 {
-    public sealed partial class CoreNLPProtos : global::System.Object
+    public sealed partial class CoreNLPProtos : global::java.lang.Object
     {
         public sealed partial class Quote : global::com.google.protobuf.GeneratedMessageV3, global::edu.calnelix.nlp.pipeline.CoreNLPProtos.QuoteOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
         {

@@ -4,7 +4,6 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using ikvm.@internal;
 using IKVM.Attributes;
-using IKVM.Runtime;
 namespace edu.calnelix.nlp.pipeline
 {
     public sealed partial class CoreNLPProtos : global::java.lang.Object
@@ -393,7 +392,7 @@ namespace edu.calnelix.nlp.pipeline
                         return CoreNLPProtos.bmv();
                     }
                     
-                    protected internal override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+                    protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                     {
                         return CoreNLPProtos.bmw().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention.Builder>.Value);
                     }

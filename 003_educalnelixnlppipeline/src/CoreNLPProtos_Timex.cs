@@ -753,7 +753,7 @@ namespace edu.calnelix.nlp.pipeline
                 89,
                 111
             })]
-            protected internal override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
+            protected override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
             {
                 return CoreNLPProtos.bng().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex.Builder>.Value);
             }

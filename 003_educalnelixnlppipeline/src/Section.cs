@@ -79,7 +79,7 @@ namespace edu.calnelix.nlp.pipeline {
 					"com.google.protobuf.InvalidProtocolBufferException"})]
 				[global::IKVM.Attributes.LineNumberTable(61256)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Section parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry) {
+				public override object parsePartialFrom(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry) {
 					// All field decoding happens in the Section constructor that reads from the
 					// stream; the trailing null is passed as its third argument.
 					return new global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Section(input, extensionRegistry, null);
@@ -87,7 +87,7 @@ namespace edu.calnelix.nlp.pipeline {
 				
 				[global::IKVM.Attributes.HideFromJava]
 				static ko() {
-					global::com.google.protobuf.AbstractParser.__n3f1040d18b54b1c2cd1e4b5e();
+					global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::com.google.protobuf.AbstractParser).TypeHandle);
 				}
 			}
 		}

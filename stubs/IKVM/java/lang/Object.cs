@@ -69,6 +69,8 @@ namespace java.lang
 
     public class UnsupportedOperationException : RuntimeException
     {
+        public UnsupportedOperationException() { }
+        public UnsupportedOperationException(string message) : base(message) { }
     }
 
     public class IllegalArgumentException : RuntimeException

@@ -57,6 +57,8 @@ namespace java.util
             return hash;
         }
 
+        public int hashCode() => GetHashCode();
+
         public override string ToString() => "[" + string.Join(", ", items) + "]";
 
         private int CheckIndex(int index)

@@ -23,5 +23,6 @@ namespace java.util
         object get(int index);
         object set(int index, object element);
         int indexOf(object o);
+        int hashCode();
     }
 }
