@@ -11,8 +11,9 @@ namespace edu.calnelix.nlp.pipeline
         public sealed partial class Token
         {
             // Field numbers. 1 to 9 are fixed by the hash code's literals, 19, 29, 37 and 53 by its
-            // multipliers, and 10 to 18 and 30 to 36 by the runs of fields between those; the rest are
-            // not shown and take the next free numbers in declaration order.
+            // multipliers, and 10 to 18 and 30 to 36 by the runs of fields between those. No part shows
+            // the rest: they take free numbers in declaration order, and coarseNER and fineGrainedNER,
+            // which sit between ner (8) and normalizedNER (9), come last.
             public const int COARSENER_FIELD_NUMBER = 64;
             public const int FINEGRAINEDNER_FIELD_NUMBER = 65;
             public const int LEMMA_FIELD_NUMBER = 10;
