@@ -108,13 +108,17 @@ namespace System.Speech.Synthesis
             }
         }
 
+        /// <summary>Stops at once: the state is Ready on return and SpeakCompleted follows, cancelled.</summary>
         public void SpeakAsyncCancelAll()
         {
+            Speech speech;
             lock (sync)
             {
-                if (current == null) return;
-                current.Cancel();
+                speech = current;
+                if (speech == null) return;
+                speech.Cancel();
             }
+            Finished(speech, true);
         }
 
         public void Dispose() => SpeakAsyncCancelAll();
@@ -200,7 +204,7 @@ namespace System.Speech.Synthesis
                     if (!running.WaitOne(0)) clock.Stop();
                 }
                 StopPlayer();
-                owner.Finished(this, cancelled);
+                if (!cancelled) owner.Finished(this, false);
             }
 
             public void SetPaused(bool paused)
