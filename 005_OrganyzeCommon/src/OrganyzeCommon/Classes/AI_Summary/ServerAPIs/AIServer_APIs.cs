@@ -17,7 +17,7 @@ namespace OrganyzeCommon.Classes.AI_Summary.ServerAPIs
 
         public AIServer_APIs()
         {
-            API_Base_URL = "https://licservice.vendor.example/Quatelix_Licence_Validation_202080001.svc/JSON/";
+            API_Base_URL = System.Configuration.ConfigurationManager.AppSettings["AIServer_API_Base_URL"] ?? "https://licservice.vendor.example/Quatelix_Licence_Validation_202080001.svc/JSON/";
             APIUserName = "<API_USER_NAME>";
             APIPassword = "<API_PASSWORD>";
             licenceDetails_From_Client = new LicenceDetails_From_Client_1();
