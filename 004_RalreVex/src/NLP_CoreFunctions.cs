@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using edu.calnelix.nlp.ling;
+using edu.calnelix.nlp.pipeline;
 using edu.calnelix.nlp.process;
 using edu.calnelix.nlp.util;
 using java.io;

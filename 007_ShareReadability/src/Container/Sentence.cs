@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-using edu.calnelix.nlp.trees;
 
 namespace ShareReadability.Container
 {

@@ -1,7 +1,7 @@
 // Stand-in for the NLP library: edu.calnelix.nlp.ling.CoreLabel, one token with its place in the text.
 namespace edu.calnelix.nlp.ling
 {
-    public class CoreLabel
+    public class CoreLabel : edu.calnelix.nlp.util.ArrayCoreMap
     {
         private readonly string word_;
         private readonly string originalText_;
@@ -22,6 +22,7 @@ namespace edu.calnelix.nlp.ling
             after_ = after;
             beginPosition_ = beginPosition;
             endPosition_ = endPosition;
+            set(typeof(CoreAnnotations.TextAnnotation), word);
         }
 
         public string word() => word_;

@@ -12,6 +12,9 @@ namespace java.lang
 
         internal static Class of(System.Type type) => classes.GetOrAdd(type, t => new Class(t));
 
+        /// <summary>Lets C# pass typeof(X) where Java code takes X.class.</summary>
+        public static implicit operator Class(System.Type type) => of(type);
+
         public string getName() => type.FullName;
 
         public override string ToString() => "class " + getName();
