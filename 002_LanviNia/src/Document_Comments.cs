@@ -44,7 +44,7 @@ namespace LanviNia
             lstComments.Items.Clear();
             DataSet ds = new MiddleTire().GetDataSet("SELECT Comments, Date1 FROM Doc_Comments WHERE Path=@Path ORDER BY Date1 DESC", "@Path", Comments_Key);
             foreach (DataRow dataRow in ds.Tables[0].Rows)
-                lstComments.Items.Add(Functions.Convert_GMT_To_LocalTime(dataRow["Date1"].ToString()) + ": " + dataRow["Comments"].ToString().Replace("\r", " ").Replace("\n", " "));
+                lstComments.Items.Add(Convert.ToDateTime(Functions.Convert_GMT_To_LocalTime(dataRow["Date1"].ToString())).ToString("d MMM yyyy h:mm tt") + ": " + dataRow["Comments"].ToString().Replace("\r", " ").Replace("\n", " "));
         }
 
         public void Add_Comment(string strComment)
