@@ -3,8 +3,8 @@ using System.Linq;
 
 using System.Collections;
 using System.Windows.Forms;
-using TaldalinCommon.Classes;
-using TaldalinCommon.Classes.dbLayer;
+using OrganyzeCommon.Classes;
+using OrganyzeCommon.Classes.dbLayer;
 
 namespace SelteTra
 {
