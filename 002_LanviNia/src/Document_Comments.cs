@@ -116,6 +116,7 @@ namespace LanviNia
             this.btnAdd.Text = "Add comment";
             this.btnAdd.Click += new EventHandler(this.btnAdd_Click);
             this.btnClose.DialogResult = DialogResult.Cancel;
+            this.btnClose.Click += (sender, e) => Close();
             this.btnClose.Location = new System.Drawing.Point(362, 256);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(90, 26);

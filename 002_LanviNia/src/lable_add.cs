@@ -106,6 +106,7 @@ namespace LanviNia
             this.btnAdd.Text = "Add label";
             this.btnAdd.Click += new EventHandler(this.btnAdd_Click);
             this.btnClose.DialogResult = DialogResult.Cancel;
+            this.btnClose.Click += (sender, e) => Close();
             this.btnClose.Location = new System.Drawing.Point(232, 216);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(80, 26);
