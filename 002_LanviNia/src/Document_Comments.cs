@@ -84,6 +84,11 @@ namespace LanviNia
             }
         }
 
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         private Label lblTitle;
         private ListBox lstComments;
         private TextBox txtComment;
@@ -116,7 +121,7 @@ namespace LanviNia
             this.btnAdd.Text = "Add comment";
             this.btnAdd.Click += new EventHandler(this.btnAdd_Click);
             this.btnClose.DialogResult = DialogResult.Cancel;
-            this.btnClose.Click += (sender, e) => Close();
+            this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.btnClose.Location = new System.Drawing.Point(362, 256);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(90, 26);

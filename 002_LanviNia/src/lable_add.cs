@@ -82,6 +82,11 @@ namespace LanviNia
             }
         }
 
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         private ListBox lstLabels;
         private TextBox txtLabel;
         private Button btnAdd;
@@ -106,7 +111,7 @@ namespace LanviNia
             this.btnAdd.Text = "Add label";
             this.btnAdd.Click += new EventHandler(this.btnAdd_Click);
             this.btnClose.DialogResult = DialogResult.Cancel;
-            this.btnClose.Click += (sender, e) => Close();
+            this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.btnClose.Location = new System.Drawing.Point(232, 216);
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(80, 26);
