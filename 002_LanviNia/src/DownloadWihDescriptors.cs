@@ -53,6 +53,8 @@ namespace LanviNia
                 MessageBox.Show("Please choose a file to save the page to.");
                 return;
             }
+            // A bare file name is saved, and described, under its full path.
+            strFilePath = Path.GetFullPath(strFilePath);
             File.WriteAllText(strFilePath, objHTMLDocument.documentElement.outerHTML);
             cls_Descriptor objDescriptor = new cls_Descriptor();
             if (chkBookmark.Checked)

@@ -969,7 +969,11 @@ namespace LanviNia
         {
             try
             {
-                System.Diagnostics.Process.Start(command as string);
+                // Off Windows the URL goes to xdg-open as its one argument, with no shell.
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                    System.Diagnostics.Process.Start(command as string);
+                else
+                    System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdg-open", "\"" + command + "\"") { UseShellExecute = false });
             }
             catch (Exception ex)
             {

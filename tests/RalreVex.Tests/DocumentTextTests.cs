@@ -64,7 +64,7 @@ namespace RalreVex.Tests
                         + "<p>Quarterly report</p><p>Alice reviews the caf&eacute; budget &amp; plan.</p></body></html>");
                     break;
                 case ".rtf":
-                    File.WriteAllText(path, @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\f0 Quarterly report\par Alice reviews the caf\'e9 budget & plan.\par}");
+                    File.WriteAllText(path, @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}{\info{\printim\yr0\mo0\dy0\hr0\min0}}\f0 Quarterly report\par Alice reviews the caf\'e9 budget & plan.\par}");
                     break;
                 case ".pdf":
                     PdfDocumentBuilder pdfBuilder = new PdfDocumentBuilder();

@@ -41,13 +41,14 @@ namespace SelteTra.Tests
         });
 
         [Fact]
-        public void DoBookmark_with_an_array_bookmarks_every_path() => Host.Run(() =>
+        public void DoBookmark_with_an_array_bookmarks_every_local_path_and_refuses_a_network_one() => Host.Run(() =>
         {
-            string first = Host.NewPath(".txt"), second = Host.NewPath(".pdf");
+            string first = Host.NewPath(".txt"), share = @"\\fileserver\shared\" + Guid.NewGuid() + ".txt", second = Host.NewPath(".pdf");
 
-            addin.DoBookmark(new ArrayList { first + "|1", second + "|3" });
+            Assert.Equal(1, Host.Messages(() => addin.DoBookmark(new ArrayList { first + "|1", share + "|1", second + "|3" })));
 
             Assert.True(Bookmarked(first) && Bookmarked(second));
+            Assert.False(Bookmarked(share));
         });
 
         [Fact]

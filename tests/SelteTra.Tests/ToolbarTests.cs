@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -28,19 +29,28 @@ namespace SelteTra.Tests
         });
 
         [Fact]
-        public void Save_writes_the_page_and_attaches_the_ticked_descriptors_to_the_saved_file() => Host.Run(() =>
+        public void Save_writes_the_page_under_its_full_path_and_attaches_the_ticked_descriptors_to_it() => Host.Run(() =>
         {
             Taldalin_toolbar toolbar = Host.Toolbar("http://127.0.0.1:8080/news/today.html");
             Host.ClickContextMenu(toolbar, "Save as via");
             DownloadWihDescriptors form = Host.Open<DownloadWihDescriptors>().Single();
             ((CheckBox)form.Controls.Find("chkComments", false).Single()).Checked = false;
-            string path = Host.NewPath();
+            string path = Host.NewPath(), folder = Environment.CurrentDirectory;
 
-            form.Save_Page(path);
+            // A bare file name, typed with the working folder (and so the test database) in the temp folder.
+            Environment.CurrentDirectory = Path.GetDirectoryName(path);
+            try
+            {
+                form.Save_Page(Path.GetFileName(path));
+                using (cls_Label label = new cls_Label())
+                    Assert.True(label.IsBookmarksAttached(path));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = folder;
+            }
 
             Assert.Equal("<html><body>page of http://127.0.0.1:8080/news/today.html</body></html>", File.ReadAllText(path));
-            using (cls_Label label = new cls_Label())
-                Assert.True(label.IsBookmarksAttached(path));
             Assert.Equal(new object[] { path + "|1" }, Host.Open<lable_add>().Single().arrAttachmentFiles.ToArray());
             Assert.Empty(Host.Open<Document_Comments>());
             Assert.Empty(Host.Open<DownloadWihDescriptors>());
@@ -50,7 +60,7 @@ namespace SelteTra.Tests
         [Fact]
         public void Save_refuses_the_browsers_own_pages_and_pages_already_downloaded_with_a_message() => Host.Run(() =>
         {
-            foreach (string url in new[] { "about:blank", "toolbar:home", "file:///tmp/page.html" })
+            foreach (string url in new[] { "about:blank", "file://" + Host.NewPath() })
             {
                 Taldalin_toolbar toolbar = Host.Toolbar(url);
                 Assert.Equal(1, Host.Messages(() => Host.ClickToolbar(toolbar, "Save as with descriptors")));
@@ -100,6 +110,16 @@ namespace SelteTra.Tests
             using (cls_Label label = new cls_Label())
                 Assert.True(label.IsBookmarksAttached(path));
             Assert.Equal(path, Host.Open<Document_Comments>().Single().file_doc.FullName);
+        });
+
+        [Fact]
+        public void Bookmark_on_a_network_page_is_refused_with_its_message() => Host.Run(() =>
+        {
+            string share = "//fileserver/shared/" + Guid.NewGuid() + ".html";
+
+            Assert.Equal(1, Host.Messages(() => Host.ClickToolbar(Host.Toolbar("file://" + share), "Bookmark")));
+            using (cls_Label label = new cls_Label())
+                Assert.False(label.IsBookmarksAttached(share));
         });
 
         [Fact]

@@ -33,21 +33,35 @@ namespace LanviNia.Classes
                 objXSLabel.Attach_Bookmarks(strPath + "|" + strItemType);
         }
 
+        /// <summary>
+        /// A network path is refused, as cls_Addin.DoBookmark refuses it, and nothing is stored.
+        /// </summary>
         public void DoBookmark(String strPath, int intItemType)
         {
+            if (IsRefused_NetworkPath(strPath))
+                return;
             Attach_Bookmarks(strPath, intItemType.ToString());
         }
 
         /// <summary>
-        /// Each entry is the path and item type joined by "|".
+        /// Each entry is the path and item type joined by "|". Entries on a network path are refused.
         /// </summary>
         public void DoBookmark(ArrayList arrPathAndType)
         {
             using (cls_Label objXSLabel = new cls_Label())
             {
                 foreach (object item in arrPathAndType)
-                    objXSLabel.Attach_Bookmarks(item.ToString());
+                    if (!IsRefused_NetworkPath(item.ToString().Split('|')[0]))
+                        objXSLabel.Attach_Bookmarks(item.ToString());
             }
+        }
+
+        private Boolean IsRefused_NetworkPath(String strPath)
+        {
+            if (!IsNetworkPath_Manage_file(strPath))
+                return false;
+            System.Windows.Forms.MessageBox.Show("This action is allowed across a network only in the enterprise version");
+            return true;
         }
 
         public void DoLabel(String strPath, int intItemType)

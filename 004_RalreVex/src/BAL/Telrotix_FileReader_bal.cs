@@ -33,8 +33,10 @@ namespace RalreVex.BAL
                 case ".htm":
                     return Get_Content_FromHtml(File.ReadAllText(path));
                 case ".rtf":
-                    // RtfPipe turns the RTF into HTML, whose text is then read like any page.
-                    return Get_Content_FromHtml(RtfPipe.Rtf.ToHtml(File.ReadAllText(path)));
+                    // RtfPipe turns the RTF into HTML, whose text is then read like any page. The date
+                    // groups of the info group are left out: RtfPipe can't read the zero dates some
+                    // editors write there ({\printim\yr0\mo0\dy0...}).
+                    return Get_Content_FromHtml(RtfPipe.Rtf.ToHtml(Regex.Replace(File.ReadAllText(path), @"\{\\(creatim|revtim|printim|buptim)[^{}]*\}", "")));
                 case ".pdf":
                     return Get_Content_FromPdf(path);
                 case ".docx":

@@ -21,6 +21,9 @@ namespace CefSharp.Wpf
             Content = page;
         }
 
+        /// <summary>The address the browser starts at; this stand-in loads no page from it.</summary>
+        public string Address { get; set; }
+
         public IDownloadHandler DownloadHandler { get; set; }
 
         public ILifeSpanHandler LifeSpanHandler { get; set; }
