@@ -8,7 +8,7 @@ namespace edu.calnelix.nlp.pipeline
             /// CorefMention's fields and shared instances. Presence bits 1 to 512 follow the field order
             /// mentionID, mentionType, number, gender, animacy, beginIndex, endIndex, headIndex,
             /// sentenceIndex, position, the same in the message and its builder; their field numbers are
-            /// 1 to 10 in that order.
+            /// 1 to 7 and 9 to 11 in that order (8 is not used).
             /// </summary>
             public sealed partial class CorefMention
             {
@@ -86,15 +86,15 @@ namespace edu.calnelix.nlp.pipeline
                                 this.bitField0_ |= 64;
                                 this.endIndex_ = input.readUInt32();
                                 break;
-                            case 64:
+                            case 72:
                                 this.bitField0_ |= 128;
                                 this.headIndex_ = input.readUInt32();
                                 break;
-                            case 72:
+                            case 80:
                                 this.bitField0_ |= 256;
                                 this.sentenceIndex_ = input.readUInt32();
                                 break;
-                            case 80:
+                            case 88:
                                 this.bitField0_ |= 512;
                                 this.position_ = input.readUInt32();
                                 break;
@@ -380,6 +380,205 @@ namespace edu.calnelix.nlp.pipeline
                 public int getPosition()
                 {
                     return this.position_;
+                }
+
+                /// <summary>
+                /// Writes the fields present, in field-number order, then the unknown fields. mentionID is an
+                /// int32 on the wire, the indexes and position uint32.
+                /// </summary>
+                public override void writeTo(com.google.protobuf.CodedOutputStream output)
+                {
+                    if (this.hasMentionID())
+                    {
+                        output.writeInt32(1, this.mentionID_);
+                    }
+                    if (this.hasMentionType())
+                    {
+                        com.google.protobuf.GeneratedMessageV3.writeString(output, 2, this.mentionType_);
+                    }
+                    if (this.hasNumber())
+                    {
+                        com.google.protobuf.GeneratedMessageV3.writeString(output, 3, this.number_);
+                    }
+                    if (this.hasGender())
+                    {
+                        com.google.protobuf.GeneratedMessageV3.writeString(output, 4, this.gender_);
+                    }
+                    if (this.hasAnimacy())
+                    {
+                        com.google.protobuf.GeneratedMessageV3.writeString(output, 5, this.animacy_);
+                    }
+                    if (this.hasBeginIndex())
+                    {
+                        output.writeUInt32(6, this.beginIndex_);
+                    }
+                    if (this.hasEndIndex())
+                    {
+                        output.writeUInt32(7, this.endIndex_);
+                    }
+                    if (this.hasHeadIndex())
+                    {
+                        output.writeUInt32(9, this.headIndex_);
+                    }
+                    if (this.hasSentenceIndex())
+                    {
+                        output.writeUInt32(10, this.sentenceIndex_);
+                    }
+                    if (this.hasPosition())
+                    {
+                        output.writeUInt32(11, this.position_);
+                    }
+                    this.unknownFields.writeTo(output);
+                }
+
+                /// <summary>The number of bytes writeTo writes, counted once and kept.</summary>
+                public override int getSerializedSize()
+                {
+                    int size = this.memoizedSize;
+                    if (size != -1)
+                    {
+                        return size;
+                    }
+                    size = 0;
+                    if (this.hasMentionID())
+                    {
+                        size += com.google.protobuf.CodedOutputStream.computeInt32Size(1, this.mentionID_);
+                    }
+                    if (this.hasMentionType())
+                    {
+                        size += com.google.protobuf.GeneratedMessageV3.computeStringSize(2, this.mentionType_);
+                    }
+                    if (this.hasNumber())
+                    {
+                        size += com.google.protobuf.GeneratedMessageV3.computeStringSize(3, this.number_);
+                    }
+                    if (this.hasGender())
+                    {
+                        size += com.google.protobuf.GeneratedMessageV3.computeStringSize(4, this.gender_);
+                    }
+                    if (this.hasAnimacy())
+                    {
+                        size += com.google.protobuf.GeneratedMessageV3.computeStringSize(5, this.animacy_);
+                    }
+                    if (this.hasBeginIndex())
+                    {
+                        size += com.google.protobuf.CodedOutputStream.computeUInt32Size(6, this.beginIndex_);
+                    }
+                    if (this.hasEndIndex())
+                    {
+                        size += com.google.protobuf.CodedOutputStream.computeUInt32Size(7, this.endIndex_);
+                    }
+                    if (this.hasHeadIndex())
+                    {
+                        size += com.google.protobuf.CodedOutputStream.computeUInt32Size(9, this.headIndex_);
+                    }
+                    if (this.hasSentenceIndex())
+                    {
+                        size += com.google.protobuf.CodedOutputStream.computeUInt32Size(10, this.sentenceIndex_);
+                    }
+                    if (this.hasPosition())
+                    {
+                        size += com.google.protobuf.CodedOutputStream.computeUInt32Size(11, this.position_);
+                    }
+                    size += this.unknownFields.getSerializedSize();
+                    this.memoizedSize = size;
+                    return size;
+                }
+
+                /// <summary>
+                /// Equal when the same fields are present with the same values and the unknown fields are
+                /// equal.
+                /// </summary>
+                public override bool equals(object obj)
+                {
+                    if (obj == (object)this)
+                    {
+                        return true;
+                    }
+                    if (!(obj is CoreNLPProtos.CorefChain.CorefMention))
+                    {
+                        return base.equals(obj);
+                    }
+                    CoreNLPProtos.CorefChain.CorefMention other = (CoreNLPProtos.CorefChain.CorefMention)obj;
+                    return this.bitField0_ == other.bitField0_
+                        && (!this.hasMentionID() || this.mentionID_ == other.mentionID_)
+                        && (!this.hasMentionType() || java.lang.String.instancehelper_equals(this.getMentionType(), other.getMentionType()))
+                        && (!this.hasNumber() || java.lang.String.instancehelper_equals(this.getNumber(), other.getNumber()))
+                        && (!this.hasGender() || java.lang.String.instancehelper_equals(this.getGender(), other.getGender()))
+                        && (!this.hasAnimacy() || java.lang.String.instancehelper_equals(this.getAnimacy(), other.getAnimacy()))
+                        && (!this.hasBeginIndex() || this.beginIndex_ == other.beginIndex_)
+                        && (!this.hasEndIndex() || this.endIndex_ == other.endIndex_)
+                        && (!this.hasHeadIndex() || this.headIndex_ == other.headIndex_)
+                        && (!this.hasSentenceIndex() || this.sentenceIndex_ == other.sentenceIndex_)
+                        && (!this.hasPosition() || this.position_ == other.position_)
+                        && this.unknownFields.equals(other.unknownFields);
+                }
+
+                /// <summary>
+                /// 19 times the descriptor's hash, then for each field present 37 times its field number and
+                /// 53 times its value's hash, then 29 times the unknown fields' hash; kept once computed.
+                /// </summary>
+                public override int hashCode()
+                {
+                    if (this.memoizedHashCode != 0)
+                    {
+                        return this.memoizedHashCode;
+                    }
+                    int hash = 41;
+                    hash = 19 * hash + java.lang.Object.instancehelper_hashCode(CoreNLPProtos.bmv());
+                    if (this.hasMentionID())
+                    {
+                        hash = 37 * hash + 1;
+                        hash = 53 * hash + this.mentionID_;
+                    }
+                    if (this.hasMentionType())
+                    {
+                        hash = 37 * hash + 2;
+                        hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getMentionType());
+                    }
+                    if (this.hasNumber())
+                    {
+                        hash = 37 * hash + 3;
+                        hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getNumber());
+                    }
+                    if (this.hasGender())
+                    {
+                        hash = 37 * hash + 4;
+                        hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getGender());
+                    }
+                    if (this.hasAnimacy())
+                    {
+                        hash = 37 * hash + 5;
+                        hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getAnimacy());
+                    }
+                    if (this.hasBeginIndex())
+                    {
+                        hash = 37 * hash + 6;
+                        hash = 53 * hash + this.beginIndex_;
+                    }
+                    if (this.hasEndIndex())
+                    {
+                        hash = 37 * hash + 7;
+                        hash = 53 * hash + this.endIndex_;
+                    }
+                    if (this.hasHeadIndex())
+                    {
+                        hash = 37 * hash + 9;
+                        hash = 53 * hash + this.headIndex_;
+                    }
+                    if (this.hasSentenceIndex())
+                    {
+                        hash = 37 * hash + 10;
+                        hash = 53 * hash + this.sentenceIndex_;
+                    }
+                    if (this.hasPosition())
+                    {
+                        hash = 37 * hash + 11;
+                        hash = 53 * hash + this.position_;
+                    }
+                    hash = 29 * hash + this.unknownFields.hashCode();
+                    this.memoizedHashCode = hash;
+                    return hash;
                 }
 
                 protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()

@@ -25,7 +25,7 @@ namespace edu.calnelix.nlp.pipeline
             {
             }
 
-            /// <summary>Reads keys (uint32, one per field occurrence) and values (strings).</summary>
+            /// <summary>Reads keys (uint32, one per field occurrence or packed) and values (strings).</summary>
             private MapIntString(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry) : this()
             {
                 com.google.protobuf.UnknownFieldSet.Builder unknownFieldsBuilder = com.google.protobuf.UnknownFieldSet.newBuilder();
@@ -45,6 +45,15 @@ namespace edu.calnelix.nlp.pipeline
                             case 8:
                                 keys.add(java.lang.Integer.valueOf(input.readUInt32()));
                                 break;
+                            case 10:
+                            {
+                                com.google.protobuf.CodedInputStream packed = com.google.protobuf.CodedInputStream.newInstance(input.readBytes().toByteArray());
+                                while (!packed.isAtEnd())
+                                {
+                                    keys.add(java.lang.Integer.valueOf(packed.readUInt32()));
+                                }
+                                break;
+                            }
                             case 18:
                                 values.add(input.readBytes());
                                 break;
@@ -120,6 +129,88 @@ namespace edu.calnelix.nlp.pipeline
             public string getValue(int index)
             {
                 return (string)this.value_.get(index);
+            }
+
+            /// <summary>
+            /// Writes each key (unpacked), then each value as the bytes it holds, then the unknown fields.
+            /// </summary>
+            public override void writeTo(com.google.protobuf.CodedOutputStream output)
+            {
+                for (int i = 0; i < this.key_.size(); i++)
+                {
+                    output.writeUInt32(1, this.getKey(i));
+                }
+                for (int i = 0; i < this.value_.size(); i++)
+                {
+                    output.writeBytes(2, this.value_.getByteString(i));
+                }
+                this.unknownFields.writeTo(output);
+            }
+
+            /// <summary>The number of bytes writeTo writes, counted once and kept.</summary>
+            public override int getSerializedSize()
+            {
+                int size = this.memoizedSize;
+                if (size != -1)
+                {
+                    return size;
+                }
+                size = 0;
+                for (int i = 0; i < this.key_.size(); i++)
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeUInt32Size(1, this.getKey(i));
+                }
+                for (int i = 0; i < this.value_.size(); i++)
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeBytesSize(2, this.value_.getByteString(i));
+                }
+                size += this.unknownFields.getSerializedSize();
+                this.memoizedSize = size;
+                return size;
+            }
+
+            /// <summary>Equal when the keys, the values and the unknown fields are equal, in order.</summary>
+            public override bool equals(object obj)
+            {
+                if (obj == (object)this)
+                {
+                    return true;
+                }
+                if (!(obj is CoreNLPProtos.MapIntString))
+                {
+                    return base.equals(obj);
+                }
+                CoreNLPProtos.MapIntString other = (CoreNLPProtos.MapIntString)obj;
+                return java.lang.Object.instancehelper_equals(this.key_, other.key_)
+                    && java.lang.Object.instancehelper_equals(this.value_, other.value_)
+                    && this.unknownFields.equals(other.unknownFields);
+            }
+
+            /// <summary>
+            /// 19 times the descriptor's hash, then for each list not empty 37 times its field number and 53
+            /// times the list's hash, then 29 times the unknown fields' hash; kept once computed.
+            /// </summary>
+            public override int hashCode()
+            {
+                if (this.memoizedHashCode != 0)
+                {
+                    return this.memoizedHashCode;
+                }
+                int hash = 41;
+                hash = 19 * hash + java.lang.Object.instancehelper_hashCode(CoreNLPProtos.internal_static_edu_calnelix_nlp_pipeline_MapIntString_descriptor);
+                if (this.getKeyCount() > 0)
+                {
+                    hash = 37 * hash + 1;
+                    hash = 53 * hash + this.key_.hashCode();
+                }
+                if (this.getValueCount() > 0)
+                {
+                    hash = 37 * hash + 2;
+                    hash = 53 * hash + this.value_.hashCode();
+                }
+                hash = 29 * hash + this.unknownFields.hashCode();
+                this.memoizedHashCode = hash;
+                return hash;
             }
 
             protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()

@@ -132,6 +132,86 @@ namespace edu.calnelix.nlp.pipeline
                 return (string)this.value_.get(index);
             }
 
+            /// <summary>Writes each key, then each value, as the bytes it holds, then the unknown fields.</summary>
+            public override void writeTo(com.google.protobuf.CodedOutputStream output)
+            {
+                for (int i = 0; i < this.key_.size(); i++)
+                {
+                    output.writeBytes(1, this.key_.getByteString(i));
+                }
+                for (int i = 0; i < this.value_.size(); i++)
+                {
+                    output.writeBytes(2, this.value_.getByteString(i));
+                }
+                this.unknownFields.writeTo(output);
+            }
+
+            /// <summary>The number of bytes writeTo writes, counted once and kept.</summary>
+            public override int getSerializedSize()
+            {
+                int size = this.memoizedSize;
+                if (size != -1)
+                {
+                    return size;
+                }
+                size = 0;
+                for (int i = 0; i < this.key_.size(); i++)
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeBytesSize(1, this.key_.getByteString(i));
+                }
+                for (int i = 0; i < this.value_.size(); i++)
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeBytesSize(2, this.value_.getByteString(i));
+                }
+                size += this.unknownFields.getSerializedSize();
+                this.memoizedSize = size;
+                return size;
+            }
+
+            /// <summary>Equal when the keys, the values and the unknown fields are equal, in order.</summary>
+            public override bool equals(object obj)
+            {
+                if (obj == (object)this)
+                {
+                    return true;
+                }
+                if (!(obj is CoreNLPProtos.MapStringString))
+                {
+                    return base.equals(obj);
+                }
+                CoreNLPProtos.MapStringString other = (CoreNLPProtos.MapStringString)obj;
+                return java.lang.Object.instancehelper_equals(this.key_, other.key_)
+                    && java.lang.Object.instancehelper_equals(this.value_, other.value_)
+                    && this.unknownFields.equals(other.unknownFields);
+            }
+
+            /// <summary>
+            /// 19 times the descriptor's hash, then for each list not empty 37 times its field number and 53
+            /// times the list's hash, then 29 times the unknown fields' hash; kept once computed.
+            /// </summary>
+            public override int hashCode()
+            {
+                if (this.memoizedHashCode != 0)
+                {
+                    return this.memoizedHashCode;
+                }
+                int hash = 41;
+                hash = 19 * hash + java.lang.Object.instancehelper_hashCode(CoreNLPProtos.getMapStringStringDescriptor());
+                if (this.getKeyCount() > 0)
+                {
+                    hash = 37 * hash + 1;
+                    hash = 53 * hash + this.key_.hashCode();
+                }
+                if (this.getValueCount() > 0)
+                {
+                    hash = 37 * hash + 2;
+                    hash = 53 * hash + this.value_.hashCode();
+                }
+                hash = 29 * hash + this.unknownFields.hashCode();
+                this.memoizedHashCode = hash;
+                return hash;
+            }
+
             protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
             {
                 return CoreNLPProtos.getMapStringStringFieldAccessorTable().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.MapStringString>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.MapStringString.Builder>.Value);

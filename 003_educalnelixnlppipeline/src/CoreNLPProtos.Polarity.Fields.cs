@@ -326,6 +326,163 @@ namespace edu.calnelix.nlp.pipeline
                 return true;
             }
 
+            /// <summary>
+            /// Writes the projections present, in field-number order, each as its wire number, then the
+            /// unknown fields.
+            /// </summary>
+            public override void writeTo(com.google.protobuf.CodedOutputStream output)
+            {
+                if (this.hasProjectEquivalence())
+                {
+                    output.writeEnum(1, this.projectEquivalence_);
+                }
+                if (this.hasProjectForwardEntailment())
+                {
+                    output.writeEnum(2, this.projectForwardEntailment_);
+                }
+                if (this.hasProjectReverseEntailment())
+                {
+                    output.writeEnum(3, this.projectReverseEntailment_);
+                }
+                if (this.hasProjectNegation())
+                {
+                    output.writeEnum(4, this.projectNegation_);
+                }
+                if (this.hasProjectAlternation())
+                {
+                    output.writeEnum(5, this.projectAlternation_);
+                }
+                if (this.hasProjectCover())
+                {
+                    output.writeEnum(6, this.projectCover_);
+                }
+                if (this.hasProjectIndependence())
+                {
+                    output.writeEnum(7, this.projectIndependence_);
+                }
+                this.unknownFields.writeTo(output);
+            }
+
+            /// <summary>The number of bytes writeTo writes, counted once and kept.</summary>
+            public override int getSerializedSize()
+            {
+                int size = this.memoizedSize;
+                if (size != -1)
+                {
+                    return size;
+                }
+                size = 0;
+                if (this.hasProjectEquivalence())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeEnumSize(1, this.projectEquivalence_);
+                }
+                if (this.hasProjectForwardEntailment())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeEnumSize(2, this.projectForwardEntailment_);
+                }
+                if (this.hasProjectReverseEntailment())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeEnumSize(3, this.projectReverseEntailment_);
+                }
+                if (this.hasProjectNegation())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeEnumSize(4, this.projectNegation_);
+                }
+                if (this.hasProjectAlternation())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeEnumSize(5, this.projectAlternation_);
+                }
+                if (this.hasProjectCover())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeEnumSize(6, this.projectCover_);
+                }
+                if (this.hasProjectIndependence())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeEnumSize(7, this.projectIndependence_);
+                }
+                size += this.unknownFields.getSerializedSize();
+                this.memoizedSize = size;
+                return size;
+            }
+
+            /// <summary>
+            /// Equal when the same projections are present with the same wire numbers and the unknown
+            /// fields are equal.
+            /// </summary>
+            public override bool equals(object obj)
+            {
+                if (obj == (object)this)
+                {
+                    return true;
+                }
+                if (!(obj is CoreNLPProtos.Polarity))
+                {
+                    return base.equals(obj);
+                }
+                CoreNLPProtos.Polarity other = (CoreNLPProtos.Polarity)obj;
+                return this.bitField0_ == other.bitField0_
+                    && (!this.hasProjectEquivalence() || this.projectEquivalence_ == other.projectEquivalence_)
+                    && (!this.hasProjectForwardEntailment() || this.projectForwardEntailment_ == other.projectForwardEntailment_)
+                    && (!this.hasProjectReverseEntailment() || this.projectReverseEntailment_ == other.projectReverseEntailment_)
+                    && (!this.hasProjectNegation() || this.projectNegation_ == other.projectNegation_)
+                    && (!this.hasProjectAlternation() || this.projectAlternation_ == other.projectAlternation_)
+                    && (!this.hasProjectCover() || this.projectCover_ == other.projectCover_)
+                    && (!this.hasProjectIndependence() || this.projectIndependence_ == other.projectIndependence_)
+                    && this.unknownFields.equals(other.unknownFields);
+            }
+
+            /// <summary>
+            /// 19 times the descriptor's hash, then for each projection present 37 times its field number
+            /// and 53 times its wire number, then 29 times the unknown fields' hash; kept once computed.
+            /// </summary>
+            public override int hashCode()
+            {
+                if (this.memoizedHashCode != 0)
+                {
+                    return this.memoizedHashCode;
+                }
+                int hash = 41;
+                hash = 19 * hash + java.lang.Object.instancehelper_hashCode(CoreNLPProtos.bnn());
+                if (this.hasProjectEquivalence())
+                {
+                    hash = 37 * hash + 1;
+                    hash = 53 * hash + this.projectEquivalence_;
+                }
+                if (this.hasProjectForwardEntailment())
+                {
+                    hash = 37 * hash + 2;
+                    hash = 53 * hash + this.projectForwardEntailment_;
+                }
+                if (this.hasProjectReverseEntailment())
+                {
+                    hash = 37 * hash + 3;
+                    hash = 53 * hash + this.projectReverseEntailment_;
+                }
+                if (this.hasProjectNegation())
+                {
+                    hash = 37 * hash + 4;
+                    hash = 53 * hash + this.projectNegation_;
+                }
+                if (this.hasProjectAlternation())
+                {
+                    hash = 37 * hash + 5;
+                    hash = 53 * hash + this.projectAlternation_;
+                }
+                if (this.hasProjectCover())
+                {
+                    hash = 37 * hash + 6;
+                    hash = 53 * hash + this.projectCover_;
+                }
+                if (this.hasProjectIndependence())
+                {
+                    hash = 37 * hash + 7;
+                    hash = 53 * hash + this.projectIndependence_;
+                }
+                hash = 29 * hash + this.unknownFields.hashCode();
+                this.memoizedHashCode = hash;
+                return hash;
+            }
+
             protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
             {
                 return CoreNLPProtos.bno().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.Polarity>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.Polarity.Builder>.Value);

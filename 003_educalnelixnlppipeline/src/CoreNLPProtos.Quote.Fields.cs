@@ -42,6 +42,357 @@ namespace edu.calnelix.nlp.pipeline
                 return DEFAULT_INSTANCE;
             }
 
+            /// <summary>
+            /// Writes the fields present, in field-number order (4 is not used), then the unknown fields.
+            /// </summary>
+            public override void writeTo(com.google.protobuf.CodedOutputStream output)
+            {
+                if (this.hasText())
+                {
+                    com.google.protobuf.GeneratedMessageV3.writeString(output, 1, this.text_);
+                }
+                if (this.hasBegin())
+                {
+                    output.writeUInt32(2, this.begin_);
+                }
+                if (this.hasEnd())
+                {
+                    output.writeUInt32(3, this.end_);
+                }
+                if (this.hasSentenceBegin())
+                {
+                    output.writeUInt32(5, this.sentenceBegin_);
+                }
+                if (this.hasSentenceEnd())
+                {
+                    output.writeUInt32(6, this.sentenceEnd_);
+                }
+                if (this.hasTokenBegin())
+                {
+                    output.writeUInt32(7, this.tokenBegin_);
+                }
+                if (this.hasTokenEnd())
+                {
+                    output.writeUInt32(8, this.tokenEnd_);
+                }
+                if (this.hasDocid())
+                {
+                    com.google.protobuf.GeneratedMessageV3.writeString(output, 9, this.docid_);
+                }
+                if (this.hasIndex())
+                {
+                    output.writeUInt32(10, this.index_);
+                }
+                if (this.hasAuthor())
+                {
+                    com.google.protobuf.GeneratedMessageV3.writeString(output, 11, this.author_);
+                }
+                if (this.hasMention())
+                {
+                    com.google.protobuf.GeneratedMessageV3.writeString(output, 12, this.mention_);
+                }
+                if (this.hasMentionBegin())
+                {
+                    output.writeUInt32(13, this.mentionBegin_);
+                }
+                if (this.hasMentionEnd())
+                {
+                    output.writeUInt32(14, this.mentionEnd_);
+                }
+                if (this.hasMentionType())
+                {
+                    com.google.protobuf.GeneratedMessageV3.writeString(output, 15, this.mentionType_);
+                }
+                if (this.hasMentionSieve())
+                {
+                    com.google.protobuf.GeneratedMessageV3.writeString(output, 16, this.mentionSieve_);
+                }
+                if (this.hasSpeaker())
+                {
+                    com.google.protobuf.GeneratedMessageV3.writeString(output, 17, this.speaker_);
+                }
+                if (this.hasSpeakerSieve())
+                {
+                    com.google.protobuf.GeneratedMessageV3.writeString(output, 18, this.speakerSieve_);
+                }
+                if (this.hasCanonicalMention())
+                {
+                    com.google.protobuf.GeneratedMessageV3.writeString(output, 19, this.canonicalMention_);
+                }
+                if (this.hasCanonicalMentionBegin())
+                {
+                    output.writeUInt32(20, this.canonicalMentionBegin_);
+                }
+                if (this.hasCanonicalMentionEnd())
+                {
+                    output.writeUInt32(21, this.canonicalMentionEnd_);
+                }
+                if (this.hasAttributionDependencyGraph())
+                {
+                    output.writeMessage(22, this.getAttributionDependencyGraph());
+                }
+                this.unknownFields.writeTo(output);
+            }
+
+            /// <summary>The number of bytes writeTo writes, counted once and kept.</summary>
+            public override int getSerializedSize()
+            {
+                int size = this.memoizedSize;
+                if (size != -1)
+                {
+                    return size;
+                }
+                size = 0;
+                if (this.hasText())
+                {
+                    size += com.google.protobuf.GeneratedMessageV3.computeStringSize(1, this.text_);
+                }
+                if (this.hasBegin())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeUInt32Size(2, this.begin_);
+                }
+                if (this.hasEnd())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeUInt32Size(3, this.end_);
+                }
+                if (this.hasSentenceBegin())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeUInt32Size(5, this.sentenceBegin_);
+                }
+                if (this.hasSentenceEnd())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeUInt32Size(6, this.sentenceEnd_);
+                }
+                if (this.hasTokenBegin())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeUInt32Size(7, this.tokenBegin_);
+                }
+                if (this.hasTokenEnd())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeUInt32Size(8, this.tokenEnd_);
+                }
+                if (this.hasDocid())
+                {
+                    size += com.google.protobuf.GeneratedMessageV3.computeStringSize(9, this.docid_);
+                }
+                if (this.hasIndex())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeUInt32Size(10, this.index_);
+                }
+                if (this.hasAuthor())
+                {
+                    size += com.google.protobuf.GeneratedMessageV3.computeStringSize(11, this.author_);
+                }
+                if (this.hasMention())
+                {
+                    size += com.google.protobuf.GeneratedMessageV3.computeStringSize(12, this.mention_);
+                }
+                if (this.hasMentionBegin())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeUInt32Size(13, this.mentionBegin_);
+                }
+                if (this.hasMentionEnd())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeUInt32Size(14, this.mentionEnd_);
+                }
+                if (this.hasMentionType())
+                {
+                    size += com.google.protobuf.GeneratedMessageV3.computeStringSize(15, this.mentionType_);
+                }
+                if (this.hasMentionSieve())
+                {
+                    size += com.google.protobuf.GeneratedMessageV3.computeStringSize(16, this.mentionSieve_);
+                }
+                if (this.hasSpeaker())
+                {
+                    size += com.google.protobuf.GeneratedMessageV3.computeStringSize(17, this.speaker_);
+                }
+                if (this.hasSpeakerSieve())
+                {
+                    size += com.google.protobuf.GeneratedMessageV3.computeStringSize(18, this.speakerSieve_);
+                }
+                if (this.hasCanonicalMention())
+                {
+                    size += com.google.protobuf.GeneratedMessageV3.computeStringSize(19, this.canonicalMention_);
+                }
+                if (this.hasCanonicalMentionBegin())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeUInt32Size(20, this.canonicalMentionBegin_);
+                }
+                if (this.hasCanonicalMentionEnd())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeUInt32Size(21, this.canonicalMentionEnd_);
+                }
+                if (this.hasAttributionDependencyGraph())
+                {
+                    size += com.google.protobuf.CodedOutputStream.computeMessageSize(22, this.getAttributionDependencyGraph());
+                }
+                size += this.unknownFields.getSerializedSize();
+                this.memoizedSize = size;
+                return size;
+            }
+
+            /// <summary>
+            /// Equal when the same fields are present with the same values and the unknown fields are equal.
+            /// </summary>
+            public override bool equals(object obj)
+            {
+                if (obj == (object)this)
+                {
+                    return true;
+                }
+                if (!(obj is CoreNLPProtos.Quote))
+                {
+                    return base.equals(obj);
+                }
+                CoreNLPProtos.Quote other = (CoreNLPProtos.Quote)obj;
+                return this.bitField0_ == other.bitField0_
+                    && (!this.hasText() || java.lang.String.instancehelper_equals(this.getText(), other.getText()))
+                    && (!this.hasBegin() || this.begin_ == other.begin_)
+                    && (!this.hasEnd() || this.end_ == other.end_)
+                    && (!this.hasSentenceBegin() || this.sentenceBegin_ == other.sentenceBegin_)
+                    && (!this.hasSentenceEnd() || this.sentenceEnd_ == other.sentenceEnd_)
+                    && (!this.hasTokenBegin() || this.tokenBegin_ == other.tokenBegin_)
+                    && (!this.hasTokenEnd() || this.tokenEnd_ == other.tokenEnd_)
+                    && (!this.hasDocid() || java.lang.String.instancehelper_equals(this.getDocid(), other.getDocid()))
+                    && (!this.hasIndex() || this.index_ == other.index_)
+                    && (!this.hasAuthor() || java.lang.String.instancehelper_equals(this.getAuthor(), other.getAuthor()))
+                    && (!this.hasMention() || java.lang.String.instancehelper_equals(this.getMention(), other.getMention()))
+                    && (!this.hasMentionBegin() || this.mentionBegin_ == other.mentionBegin_)
+                    && (!this.hasMentionEnd() || this.mentionEnd_ == other.mentionEnd_)
+                    && (!this.hasMentionType() || java.lang.String.instancehelper_equals(this.getMentionType(), other.getMentionType()))
+                    && (!this.hasMentionSieve() || java.lang.String.instancehelper_equals(this.getMentionSieve(), other.getMentionSieve()))
+                    && (!this.hasSpeaker() || java.lang.String.instancehelper_equals(this.getSpeaker(), other.getSpeaker()))
+                    && (!this.hasSpeakerSieve() || java.lang.String.instancehelper_equals(this.getSpeakerSieve(), other.getSpeakerSieve()))
+                    && (!this.hasCanonicalMention() || java.lang.String.instancehelper_equals(this.getCanonicalMention(), other.getCanonicalMention()))
+                    && (!this.hasCanonicalMentionBegin() || this.canonicalMentionBegin_ == other.canonicalMentionBegin_)
+                    && (!this.hasCanonicalMentionEnd() || this.canonicalMentionEnd_ == other.canonicalMentionEnd_)
+                    && (!this.hasAttributionDependencyGraph() || this.getAttributionDependencyGraph().equals(other.getAttributionDependencyGraph()))
+                    && this.unknownFields.equals(other.unknownFields);
+            }
+
+            /// <summary>
+            /// 19 times the descriptor's hash, then for each field present 37 times its field number and 53
+            /// times its value's hash, then 29 times the unknown fields' hash; kept once computed.
+            /// </summary>
+            public override int hashCode()
+            {
+                if (this.memoizedHashCode != 0)
+                {
+                    return this.memoizedHashCode;
+                }
+                int hash = 41;
+                hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
+                if (this.hasText())
+                {
+                    hash = 37 * hash + 1;
+                    hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getText());
+                }
+                if (this.hasBegin())
+                {
+                    hash = 37 * hash + 2;
+                    hash = 53 * hash + this.begin_;
+                }
+                if (this.hasEnd())
+                {
+                    hash = 37 * hash + 3;
+                    hash = 53 * hash + this.end_;
+                }
+                if (this.hasSentenceBegin())
+                {
+                    hash = 37 * hash + 5;
+                    hash = 53 * hash + this.sentenceBegin_;
+                }
+                if (this.hasSentenceEnd())
+                {
+                    hash = 37 * hash + 6;
+                    hash = 53 * hash + this.sentenceEnd_;
+                }
+                if (this.hasTokenBegin())
+                {
+                    hash = 37 * hash + 7;
+                    hash = 53 * hash + this.tokenBegin_;
+                }
+                if (this.hasTokenEnd())
+                {
+                    hash = 37 * hash + 8;
+                    hash = 53 * hash + this.tokenEnd_;
+                }
+                if (this.hasDocid())
+                {
+                    hash = 37 * hash + 9;
+                    hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getDocid());
+                }
+                if (this.hasIndex())
+                {
+                    hash = 37 * hash + 10;
+                    hash = 53 * hash + this.index_;
+                }
+                if (this.hasAuthor())
+                {
+                    hash = 37 * hash + 11;
+                    hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getAuthor());
+                }
+                if (this.hasMention())
+                {
+                    hash = 37 * hash + 12;
+                    hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getMention());
+                }
+                if (this.hasMentionBegin())
+                {
+                    hash = 37 * hash + 13;
+                    hash = 53 * hash + this.mentionBegin_;
+                }
+                if (this.hasMentionEnd())
+                {
+                    hash = 37 * hash + 14;
+                    hash = 53 * hash + this.mentionEnd_;
+                }
+                if (this.hasMentionType())
+                {
+                    hash = 37 * hash + 15;
+                    hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getMentionType());
+                }
+                if (this.hasMentionSieve())
+                {
+                    hash = 37 * hash + 16;
+                    hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getMentionSieve());
+                }
+                if (this.hasSpeaker())
+                {
+                    hash = 37 * hash + 17;
+                    hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getSpeaker());
+                }
+                if (this.hasSpeakerSieve())
+                {
+                    hash = 37 * hash + 18;
+                    hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getSpeakerSieve());
+                }
+                if (this.hasCanonicalMention())
+                {
+                    hash = 37 * hash + 19;
+                    hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getCanonicalMention());
+                }
+                if (this.hasCanonicalMentionBegin())
+                {
+                    hash = 37 * hash + 20;
+                    hash = 53 * hash + this.canonicalMentionBegin_;
+                }
+                if (this.hasCanonicalMentionEnd())
+                {
+                    hash = 37 * hash + 21;
+                    hash = 53 * hash + this.canonicalMentionEnd_;
+                }
+                if (this.hasAttributionDependencyGraph())
+                {
+                    hash = 37 * hash + 22;
+                    hash = 53 * hash + this.getAttributionDependencyGraph().hashCode();
+                }
+                hash = 29 * hash + this.unknownFields.hashCode();
+                this.memoizedHashCode = hash;
+                return hash;
+            }
+
             internal sealed class kl : com.google.protobuf.AbstractParser
             {
                 public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)

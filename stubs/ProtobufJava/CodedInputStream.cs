@@ -22,6 +22,9 @@ namespace com.google.protobuf
             return lastTag;
         }
 
+        /// <summary>True when the input has nothing left to read.</summary>
+        public bool isAtEnd() => Read(() => input.IsAtEnd);
+
         public ByteString readBytes() => new ByteString(Read(() => input.ReadBytes()));
 
         /// <summary>An unsigned 32-bit varint, returned in a signed int.</summary>

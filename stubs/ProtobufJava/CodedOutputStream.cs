@@ -18,6 +18,19 @@ namespace com.google.protobuf
             output.WriteUInt32(unchecked((uint)value));
         }
 
+        public void writeInt32(int fieldNumber, int value)
+        {
+            output.WriteTag(fieldNumber, WireFormat.WireType.Varint);
+            output.WriteInt32(value);
+        }
+
+        /// <summary>An enum's wire number, written as an int32 is.</summary>
+        public void writeEnum(int fieldNumber, int value)
+        {
+            output.WriteTag(fieldNumber, WireFormat.WireType.Varint);
+            output.WriteEnum(value);
+        }
+
         public void writeString(int fieldNumber, string value)
         {
             output.WriteTag(fieldNumber, WireFormat.WireType.LengthDelimited);
@@ -29,6 +42,23 @@ namespace com.google.protobuf
             output.WriteTag(fieldNumber, WireFormat.WireType.LengthDelimited);
             output.WriteBytes(value.bytes);
         }
+
+        /// <summary>An embedded message: its length, then its own fields.</summary>
+        public void writeMessage(int fieldNumber, MessageLite value)
+        {
+            output.WriteTag(fieldNumber, WireFormat.WireType.LengthDelimited);
+            output.WriteLength(value.getSerializedSize());
+            value.writeTo(this);
+        }
+
+        public static int computeInt32Size(int fieldNumber, int value) =>
+            Google.Protobuf.CodedOutputStream.ComputeTagSize(fieldNumber) + Google.Protobuf.CodedOutputStream.ComputeInt32Size(value);
+
+        public static int computeEnumSize(int fieldNumber, int value) =>
+            Google.Protobuf.CodedOutputStream.ComputeTagSize(fieldNumber) + Google.Protobuf.CodedOutputStream.ComputeEnumSize(value);
+
+        public static int computeMessageSize(int fieldNumber, MessageLite value) =>
+            Google.Protobuf.CodedOutputStream.ComputeTagSize(fieldNumber) + Google.Protobuf.CodedOutputStream.ComputeLengthSize(value.getSerializedSize()) + value.getSerializedSize();
 
         public static int computeUInt32Size(int fieldNumber, int value) =>
             Google.Protobuf.CodedOutputStream.ComputeTagSize(fieldNumber) + Google.Protobuf.CodedOutputStream.ComputeUInt32Size(unchecked((uint)value));

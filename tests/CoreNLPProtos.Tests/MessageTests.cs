@@ -77,28 +77,6 @@ namespace CoreNLPProtos.Tests
         }
 
         [Fact]
-        public void Polarity_BuiltWithItsBuilder_ReadsBack()
-        {
-            Protos.Polarity polarity = Protos.Polarity.newBuilder()
-                .setProjectEquivalence(Relation.EQUIVALENCE)
-                .setProjectForwardEntailment(Relation.FORWARD_ENTAILMENT)
-                .setProjectReverseEntailment(Relation.REVERSE_ENTAILMENT)
-                .setProjectNegation(Relation.NEGATION)
-                .setProjectAlternation(Relation.ALTERNATION)
-                .setProjectCover(Relation.COVER)
-                .setProjectIndependence(Relation.INDEPENDENCE)
-                .build();
-
-            Assert.Same(Relation.EQUIVALENCE, polarity.getProjectEquivalence());
-            Assert.Same(Relation.FORWARD_ENTAILMENT, polarity.getProjectForwardEntailment());
-            Assert.Same(Relation.REVERSE_ENTAILMENT, polarity.getProjectReverseEntailment());
-            Assert.Same(Relation.NEGATION, polarity.getProjectNegation());
-            Assert.Same(Relation.ALTERNATION, polarity.getProjectAlternation());
-            Assert.Same(Relation.COVER, polarity.getProjectCover());
-            Assert.Same(Relation.INDEPENDENCE, polarity.getProjectIndependence());
-        }
-
-        [Fact]
         public void Polarity_BuildWithAProjectionMissing_Throws()
         {
             Protos.Polarity.Builder builder = Protos.Polarity.newBuilder()
@@ -132,41 +110,6 @@ namespace CoreNLPProtos.Tests
         }
 
         [Fact]
-        public void CorefMention_BuiltWithItsBuilder_ReadsBack()
-        {
-            Protos.CorefChain.CorefMention mention = Protos.CorefChain.CorefMention.newBuilder()
-                .setMentionID(3).setMentionType("PROPER").setNumber("SINGULAR")
-                .setBeginIndex(0).setEndIndex(2).setHeadIndex(1).setSentenceIndex(4).setPosition(1)
-                .build();
-
-            Assert.Equal(3, mention.getMentionID());
-            Assert.Equal("PROPER", mention.getMentionType());
-            Assert.Equal("SINGULAR", mention.getNumber());
-            Assert.False(mention.hasGender());
-            Assert.Equal("", mention.getGender());
-            Assert.True(mention.hasBeginIndex());
-            Assert.Equal(2, mention.getEndIndex());
-            Assert.Equal(1, mention.getHeadIndex());
-            Assert.Equal(4, mention.getSentenceIndex());
-            Assert.Equal(1, mention.getPosition());
-        }
-
-        [Fact]
-        public void MapIntString_BuiltWithItsBuilder_ReadsBack()
-        {
-            Protos.MapIntString map = Protos.MapIntString.newBuilder()
-                .addKey(7).addValue("seven")
-                .addKey(9).addValueBytes(ByteString.copyFromUtf8("nine"))
-                .build();
-
-            Assert.Equal(2, map.getKeyCount());
-            Assert.Equal(7, map.getKey(0));
-            Assert.Equal(9, map.getKey(1));
-            Assert.Equal("seven", map.getValue(0));
-            Assert.Equal("nine", map.getValue(1));
-        }
-
-        [Fact]
         public void MapIntString_BuilderEditedAfterBuild_LeavesTheBuiltMessageAsItWas()
         {
             Protos.MapIntString.Builder builder = Protos.MapIntString.newBuilder().addKey(1).addValue("one");
@@ -181,18 +124,44 @@ namespace CoreNLPProtos.Tests
         }
 
         [Fact]
-        public void MapStringString_BuiltWithItsBuilder_ReadsBack()
+        public void EachKind_WrittenToBytes_ParsesBackEqualWithTheSameHashCode()
         {
-            Protos.MapStringString map = Protos.MapStringString.newBuilder()
-                .addKey("Case").addValue("Nom")
-                .addKeyBytes(ByteString.copyFromUtf8("Number")).addValue("Sing")
-                .build();
+            var mapIntString = (Protos.MapIntString)Protos.MapIntString.PARSER.parseFrom(
+                Message(Varint(1, 7), Bytes(1, new byte[] { 9, 0xac, 0x02 }), Text(2, "seven"), Text(2, "nine")));
+            Assert.Equal(300, mapIntString.getKey(2));
+            var messages = new (AbstractMessage message, Parser parser)[]
+            {
+                ((AbstractMessage)Protos.Polarity.PARSER.parseFrom(
+                    Message(Varint(1, 0), Varint(2, 1), Varint(3, 2), Varint(4, 3), Varint(5, 4), Varint(6, 5), Varint(7, 6))),
+                    Protos.Polarity.PARSER),
+                (Protos.CorefChain.CorefMention.newBuilder().setMentionID(-3).setMentionType("PROPER").setHeadIndex(1).build(),
+                    Protos.CorefChain.CorefMention.PARSER),
+                (mapIntString, Protos.MapIntString.PARSER),
+                (Protos.MapStringString.newBuilder().addKey("Case").addValue("Nom").build(), Protos.MapStringString.PARSER),
+                ((AbstractMessage)Protos.Quote.PARSER.parseFrom(Message(Text(1, "\u201cLate,\u201d she said."), Varint(2, 40), Text(30, "kept"))),
+                    Protos.Quote.PARSER),
+            };
 
-            Assert.Equal(2, map.getKeyCount());
-            Assert.Equal("Case", map.getKey(0));
-            Assert.Equal("Number", map.getKey(1));
-            Assert.Equal("Nom", map.getValue(0));
-            Assert.Equal("Sing", map.getValue(1));
+            foreach (var (message, parser) in messages)
+            {
+                var read = (AbstractMessage)parser.parseFrom(message.toByteArray());
+
+                Assert.True(read.equals(message), message.GetType().Name);
+                Assert.Equal(message.hashCode(), read.hashCode());
+            }
+        }
+
+        [Fact]
+        public void CorefMention_ReadFromBytesWithFields9To11_ShowsThemAndWritesTheSameBytes()
+        {
+            byte[] bytes = Message(Varint(1, 3), Text(2, "PROPER"), Varint(7, 2), Varint(9, 1), Varint(10, 4), Varint(11, 2));
+
+            var mention = (Protos.CorefChain.CorefMention)Protos.CorefChain.CorefMention.PARSER.parseFrom(bytes);
+
+            Assert.Equal(1, mention.getHeadIndex());
+            Assert.Equal(4, mention.getSentenceIndex());
+            Assert.Equal(2, mention.getPosition());
+            Assert.Equal(bytes, mention.toByteArray());
         }
     }
 }
