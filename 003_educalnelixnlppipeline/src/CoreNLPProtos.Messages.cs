@@ -89,6 +89,43 @@ namespace edu.calnelix.nlp.pipeline
                 return DEFAULT_INSTANCE;
             }
 
+            /// <summary>Writes back the fields it read, all kept as unknown fields.</summary>
+            public override void writeTo(com.google.protobuf.CodedOutputStream output)
+            {
+                this.unknownFields.writeTo(output);
+            }
+
+            public override int getSerializedSize()
+            {
+                return this.unknownFields.getSerializedSize();
+            }
+
+            public override bool equals(object obj)
+            {
+                if (obj == (object)this)
+                {
+                    return true;
+                }
+                if (!(obj is DependencyGraph))
+                {
+                    return base.equals(obj);
+                }
+                return this.unknownFields.equals(((DependencyGraph)obj).unknownFields);
+            }
+
+            public override int hashCode()
+            {
+                if (this.memoizedHashCode != 0)
+                {
+                    return this.memoizedHashCode;
+                }
+                int hash = 41;
+                hash = 19 * hash + java.lang.Object.instancehelper_hashCode(internal_static_edu_calnelix_nlp_pipeline_DependencyGraph_descriptor);
+                hash = 29 * hash + this.unknownFields.hashCode();
+                this.memoizedHashCode = hash;
+                return hash;
+            }
+
             protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
             {
                 return internal_static_edu_calnelix_nlp_pipeline_DependencyGraph_fieldAccessorTable.ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<DependencyGraph>.Value, ikvm.@internal.ClassLiteral<DependencyGraph.Builder>.Value);

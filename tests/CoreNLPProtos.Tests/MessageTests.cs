@@ -138,7 +138,7 @@ namespace CoreNLPProtos.Tests
                     Protos.CorefChain.CorefMention.PARSER),
                 (mapIntString, Protos.MapIntString.PARSER),
                 (Protos.MapStringString.newBuilder().addKey("Case").addValue("Nom").build(), Protos.MapStringString.PARSER),
-                ((AbstractMessage)Protos.Quote.PARSER.parseFrom(Message(Text(1, "\u201cLate,\u201d she said."), Varint(2, 40), Text(30, "kept"))),
+                ((AbstractMessage)Protos.Quote.PARSER.parseFrom(Message(Text(1, "\u201cLate,\u201d she said."), Varint(2, 40), Bytes(22, Message(Varint(3, 1))), Text(30, "kept"))),
                     Protos.Quote.PARSER),
             };
 
