@@ -56,9 +56,13 @@ namespace CalvaBex
         {
             // Index 1 because Run passes Environment.GetCommandLineArgs(), whose element 0 is the
             // executable path. Main's Arguments leave that out, so there the path is at index 0.
+            // A launch without a path records nothing and only raises the open window.
+            if (e.CommandLine.Count > 1)
+            {
             string rpath = e.CommandLine[1];
             int folder1ordoc0 = OrganyzeCommon.ContextMenu1.Global_val.FileType_Get(rpath);
             OrganyzeCommon.ContextMenu1.Global_val.Set_SelectedPaths(rpath, folder1ordoc0, CommandLineArguments.Command_AISummary);
+            }
             // Raises the already open window after the new path is recorded.
             e.BringToForeground = true;
         }

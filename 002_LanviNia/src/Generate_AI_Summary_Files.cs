@@ -100,7 +100,7 @@ namespace LanviNia
         /// <summary>
         /// Shared flow for Generate and Regenerate. It locks the buttons, shows the loading panel,
         /// gets the summary, charges the credit where due, renders the Markdown and then restores
-        /// the controls.
+        /// the controls, also when a step throws.
         /// </summary>
         async Task GenerateAISummary_Async(bool IsRegeneate)
         {
@@ -118,6 +118,8 @@ namespace LanviNia
             // Set loading
             panel_Loading.Visible = true;
 
+            try
+            {
             // The summary is produced first and a credit is charged only afterwards. If this call
             // throws, nothing is charged. localDoc_Files_ForAI must already be filled by
             // LocalDoc_Files_GetSetFileDetails in the click handler.
@@ -159,6 +161,9 @@ namespace LanviNia
             // core exists before the first navigation; later calls return quickly.
             await webView_Result.EnsureCoreWebView2Async();
             webView_Result.NavigateToString(finalHtml);
+            }
+            finally
+            {
 
             // Enable / Disable buttons
             btnGenerateAISummary.Enabled = true;
@@ -172,6 +177,7 @@ namespace LanviNia
             panel_Loading.Visible = false;
             btnReGenerateSummary.Enabled = true;
             btnClose.Enabled = true;
+            }
 
 
             // Reloads the history list so that the summary just produced appears in it.
@@ -511,8 +517,6 @@ namespace LanviNia
                 // Set loading
                 panel_Loading.Visible = false;
 
-                LoadUserControls();
-
                 // The balance must be fetched before the auto-generate below. Otherwise the credit
                 // check compares against the default, unfetched details.
                 await Get_Set_Creadit();
@@ -520,6 +524,9 @@ namespace LanviNia
                 if (!string.IsNullOrEmpty(FilePath))
                 {
                     txtFilePath.Text = FilePath;
+                    // The history is loaded once the path is in place, so it shows even when the
+                    // credit prompt below is declined.
+                    LoadUserControls();
 
                     Show_BookMarks();
                     // This call is not awaited because the handler is async void. The form
@@ -599,6 +606,7 @@ namespace LanviNia
 
                 lable_add obj = new lable_add(fileName);
                 obj.ShowDialog();
+                obj.Dispose();
             }
             else
                 MessageBox.Show("Please select a file path");
@@ -610,6 +618,7 @@ namespace LanviNia
 
                 Document_Comments obj1 = new Document_Comments(txtFilePath.Text.Trim() + "|1"); // Add File_ID and IsParent
                 obj1.ShowDialog();
+                obj1.Dispose();
             }
             else
                 MessageBox.Show("Please select a file path");
@@ -998,6 +1007,10 @@ namespace LanviNia
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                synthesizer?.Dispose();
             }
             base.Dispose(disposing);
         }

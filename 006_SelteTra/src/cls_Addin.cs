@@ -160,6 +160,7 @@ namespace SelteTra
                 if (IsShowDialog == true) {
 
                     objfrm.ShowDialog();
+                    objfrm.Dispose();
                 } else
                 {
 

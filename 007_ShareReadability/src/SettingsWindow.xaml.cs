@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows;
@@ -56,13 +57,21 @@ namespace ShareReadability
         }
 
         /// <summary>
-        /// Reads the chosen file before the weights are stored; if it fails, nothing after it is
-        /// applied.
+        /// Reads the chosen file before anything is stored; if it cannot be read, its error is
+        /// shown, nothing is applied and the window stays open.
         /// </summary>
         private void ButtonOk_Click(object sender, RoutedEventArgs e)
         {
+            try
+            {
+                Settings.Dictionary = new List<string>(File.ReadAllLines(_dictionaryPath));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Error);
+                return;
+            }
             Settings.DictionaryPath = _dictionaryPath;
-            Settings.Dictionary = new List<string>(File.ReadAllLines(Settings.DictionaryPath));
 
             Settings.AverageWordLengthWeight = (float)SliderAwl.Value;
             Settings.SentenceLengthWeight = (float)SliderSl.Value;

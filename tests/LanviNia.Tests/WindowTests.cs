@@ -94,6 +94,21 @@ namespace LanviNia.Tests
                 Assert.Equal(1, Messages(DialogResult.Yes, () => Click(window, "btnReGenerateSummary_Click"), () => close.Enabled && summaries.LocalDoc_Files_AI_Summary_List_dal(path).Count == 2));
                 Assert.Equal("You have 3 credits left (of 5) for creating AI summaries.", credits.Text);
                 Assert.Contains("• The plan is ready.", shown());
+
+                // Opened on the file after it changed, the window lists its summaries even when the prompt is declined.
+                File.SetLastWriteTime(path, DateTime.Now.AddMinutes(1));
+                using (Generate_AI_Summary_Files reopened = new Generate_AI_Summary_Files(path))
+                {
+                    FlowLayoutPanel history = Field<FlowLayoutPanel>(reopened, "flowLayoutPanel_SummaryHistory");
+                    Assert.Equal(1, Messages(DialogResult.No, reopened.Show, () => history.Controls.Count == 2));
+                    Assert.Equal(2, history.Controls.Count);
+                }
+
+                // When the service cannot be reached, the error is shown and the window is usable again.
+                service.Dispose();
+                Assert.Equal(2, Messages(DialogResult.Yes, () => Click(window, "btnReGenerateSummary_Click"), () => close.Enabled));
+                Assert.True(close.Enabled);
+                Assert.False(Field<Panel>(window, "panel_Loading").Visible);
             }
         }
 

@@ -40,5 +40,17 @@ namespace OrganyzeCommon.Tests
             Assert.Equal(6, Regex.Matches(summary, "^- Line ", RegexOptions.Multiline).Count); // three from each of two chunks
             Assert.Equal(summary, summaries.LocalDoc_Files_AI_Summary_For_AIModel_dal(path).AI_Generated_Summary);
         }
+
+        [Fact]
+        public async Task A_file_without_sentence_ends_is_cut_into_chunks_of_at_most_ten_thousand_characters()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            File.WriteAllText(path, string.Concat(Enumerable.Repeat("word ", 5000)));
+
+            string summary = await summaries.LocalDoc_Files_GenerateDetailedSummaryAsync(0, path, summaries.LocalDoc_Files_AI_Summary_For_AIModel_dal(path));
+
+            // The stand-in keeps a chunk without sentence ends whole as its point.
+            Assert.InRange(Regex.Match(summary, "^- .*$", RegexOptions.Multiline).Length, "- word".Length, "- ".Length + 10000);
+        }
     }
 }

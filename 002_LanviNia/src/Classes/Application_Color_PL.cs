@@ -96,7 +96,7 @@ namespace LanviNia.Classes
         {
             label1.BackColor = ColorTranslator.FromHtml(SelectedApplication_Color_Light);
 
-            label1.ForeColor = System.Drawing.Color.White;
+            label1.ForeColor = System.Drawing.Color.Black;
         }
 
         /// <summary>

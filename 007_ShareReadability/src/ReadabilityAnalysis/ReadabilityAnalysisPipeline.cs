@@ -308,7 +308,9 @@ namespace ShareReadability.ReadabilityAnalysis
 
             // Maps the score onto a blue-white-red scale: 0 is pure blue, 0.5 is white, 1 is pure
             // red. For example 0.25 gives (128, 128, 255) and 0.75 gives (255, 128, 128). Scores
-            // above 1 or below 0 push a channel outside 0..255.
+            // above 1 or below 0 are held at the nearest end, and a sentence of punctuation only
+            // (NaN) counts as 0.
+            value = float.IsNaN(value) ? 0 : Math.Min(Math.Max(value, 0), 1);
             if (value < 0.5)
             {
                 r = (int)Math.Round(value * 2 * 255);

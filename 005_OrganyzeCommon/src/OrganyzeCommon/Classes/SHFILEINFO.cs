@@ -6,7 +6,7 @@ namespace OrganyzeCommon.Classes
     public struct SHFILEINFO
     {
         public System.IntPtr hIcon;
-        public System.IntPtr iIcon;
+        public int iIcon;
         public uint dwAttributes;
 
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 260)]

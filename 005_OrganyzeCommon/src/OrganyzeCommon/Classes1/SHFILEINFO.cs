@@ -7,7 +7,7 @@ namespace OrganyzeCommon.Classes1
     public struct SHFILEINFO
     {
         public System.IntPtr hIcon;
-        public System.IntPtr iIcon;
+        public int iIcon;
         public uint dwAttributes;
 
         [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 260)]

@@ -2,6 +2,7 @@ using Newtonsoft.Json;
 using OrganyzeCommon.Classes.AI_Summary.ServerAPIs;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
@@ -220,8 +221,8 @@ Comments: {localDoc_Files.Comments}";
         }
 
         /// <summary>
-        /// Splits text into chunks of at most chunkSize characters, breaking only after '.', '!' or
-        /// '?' followed by whitespace.
+        /// Splits text into chunks of at most chunkSize characters, breaking after '.', '!' or '?'
+        /// followed by whitespace, and inside a sentence only where it is longer than chunkSize.
         /// </summary>
         private List<string> SplitTextIntoChunks(string content, int chunkSize = 10000)
         {
@@ -232,21 +233,22 @@ Comments: {localDoc_Files.Comments}";
             // The lookbehind keeps the punctuation on its own sentence; only the whitespace after
             // it is dropped.
             string[] sentences = System.Text.RegularExpressions.Regex.Split(content, @"(?<=[\.!\?])\s+");
+            // A sentence longer than chunkSize is cut into pieces of chunkSize characters.
+            sentences = sentences.SelectMany(sentence => Enumerable.Range(0, (sentence.Length + chunkSize - 1) / chunkSize)
+                .Select(i => sentence.Substring(i * chunkSize, Math.Min(chunkSize, sentence.Length - i * chunkSize)))).ToArray();
             StringBuilder currentChunk = new StringBuilder();
 
             foreach (var sentence in sentences)
             {
-                // A single sentence longer than chunkSize is never split, so that chunk can exceed
-                // the limit.
                 if (currentChunk.Length + sentence.Length <= chunkSize)
                 {
                     currentChunk.Append(sentence + " ");
                 }
                 else
                 {
-                    // If the very first sentence is already too long, an empty chunk is added
-                    // before it.
-                    chunks.Add(currentChunk.ToString().Trim());
+                    // When the very first sentence is already too long, there is no chunk yet to add.
+                    if (currentChunk.Length > 0)
+                        chunks.Add(currentChunk.ToString().Trim());
                     currentChunk.Clear();
                     // Example with chunkSize 10: "Hi there. Bye now." gives "Hi there." and then
                     // "Bye now.", since 10 + 8 exceeds 10.
