@@ -10,7 +10,7 @@ namespace CalvaBex
     {
 
         [STAThread]
-        static void Main(params string[] Arguments)
+        static void Main(string[] Arguments)
         {
             try
             {
@@ -18,8 +18,8 @@ namespace CalvaBex
                 // With no argument this throws, the message is shown with a TOP: prefix, and the
                 // window below still opens.
                 string rpath = Arguments[0];
-                int folder1ordoc0 = OrganyzeCommon.ContextMenu1.Global_val.FileType_Get(rpath);
-                OrganyzeCommon.ContextMenu1.Global_val.Set_SelectedPaths(rpath, folder1ordoc0, CommandLineArguments.Command_AISummary);
+                int folder1ordoc0 = Global_val.FileType_Get(rpath);
+                Global_val.Set_SelectedPaths(rpath, folder1ordoc0, CommandLineArguments.Command_AISummary);
             }
             catch (Exception Ex)
             {
@@ -40,9 +40,9 @@ namespace CalvaBex
                 }
                 else
                 {
-                    Form cForm1 = new LanviNia.Generate_AI_Summary_Files(true);
-                    SingleInstanceApplication.Run(cForm1, NewInstanceHandler);
-                    cForm1.Close();
+                    Form cForm = new LanviNia.Generate_AI_Summary_Files(true);
+                    SingleInstanceApplication.Run(cForm, NewInstanceHandler);
+                    cForm.Close();
                 }
             }
             catch
@@ -52,7 +52,7 @@ namespace CalvaBex
 
         }
 
-        public static void NewInstanceHandler(Object sender, StartupNextInstanceEventArgs e)
+        public static void NewInstanceHandler(object sender, StartupNextInstanceEventArgs e)
         {
             // Index 1 because Run passes Environment.GetCommandLineArgs(), whose element 0 is the
             // executable path. Main's Arguments leave that out, so there the path is at index 0.
@@ -60,8 +60,8 @@ namespace CalvaBex
             if (e.CommandLine.Count > 1)
             {
             string rpath = e.CommandLine[1];
-            int folder1ordoc0 = OrganyzeCommon.ContextMenu1.Global_val.FileType_Get(rpath);
-            OrganyzeCommon.ContextMenu1.Global_val.Set_SelectedPaths(rpath, folder1ordoc0, CommandLineArguments.Command_AISummary);
+            int folder1ordoc0 = Global_val.FileType_Get(rpath);
+            Global_val.Set_SelectedPaths(rpath, folder1ordoc0, CommandLineArguments.Command_AISummary);
             }
             // Raises the already open window after the new path is recorded.
             e.BringToForeground = true;
@@ -70,7 +70,6 @@ namespace CalvaBex
         public class SingleInstanceApplication : WindowsFormsApplicationBase
         {
             private SingleInstanceApplication()
-                : base()
             {
                 // A second launch then raises StartupNextInstance in the running process with its
                 // command line and exits instead of opening another window.
