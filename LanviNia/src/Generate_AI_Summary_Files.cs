@@ -26,7 +26,7 @@ namespace LanviNia
 {
     public class Generate_AI_Summary_Files : Form
     {
-        Quatelix_OpenAI obj = new Quatelix_OpenAI();
+        Quatelix_OpenAI objOpenAI = new Quatelix_OpenAI();
         AIServer_APIs objAIServerAPI = new AIServer_APIs();
         AI_Summary_Creadits_Details aI_Creadits_Details = new AI_Summary_Creadits_Details();
         AI_Summary_UseCredit_Param aI_Summary_UseCredit = new AI_Summary_UseCredit_Param();
@@ -123,7 +123,7 @@ namespace LanviNia
             // The summary is produced first and a credit is charged only afterwards. If this call
             // throws, nothing is charged. localDoc_Files_ForAI must already be filled by
             // LocalDoc_Files_GetSetFileDetails in the click handler.
-            string AI_GeneratedSummary = await obj.LocalDoc_Files_GenerateDetailedSummaryAsync(0, txtFilePath.Text, localDoc_Files_ForAI, IsRegeneate);
+            string AI_GeneratedSummary = await objOpenAI.LocalDoc_Files_GenerateDetailedSummaryAsync(0, txtFilePath.Text, localDoc_Files_ForAI, IsRegeneate);
 
 
             // Use credit
@@ -202,7 +202,7 @@ namespace LanviNia
             // Set loading
             panel_Loading.Visible = true;
 
-            LocalDoc_Files_AI_Summary objXS_AI = obj.LocalDoc_Files_AI_Summary_ByVersionID_dal(ID);
+            LocalDoc_Files_AI_Summary objXS_AI = objOpenAI.LocalDoc_Files_AI_Summary_ByVersionID_dal(ID);
             // The latest-row flag comes from the clicked history item rather than from the
             // reloaded row. It is set before the title is read.
             objXS_AI.IsFirstRow = isLatest;
@@ -556,7 +556,7 @@ namespace LanviNia
         {
             if (!string.IsNullOrEmpty(txtFilePath.Text.Trim()))
             {
-                var lstAIResult = obj.LocalDoc_Files_AI_Summary_List_dal(txtFilePath.Text);
+                var lstAIResult = objOpenAI.LocalDoc_Files_AI_Summary_List_dal(txtFilePath.Text);
 
                 flowLayoutPanel_SummaryHistory.Controls.Clear();
 
@@ -564,13 +564,13 @@ namespace LanviNia
                 {
                     foreach (var item in lstAIResult)
                     {
-                        Controls.AISummary_History_Item aISummaryItem1 = new Controls.AISummary_History_Item()
+                        Controls.AISummary_History_Item aISummaryItem = new Controls.AISummary_History_Item()
                         {
                             item = item
                         };
-                        aISummaryItem1.SummaryShowClicked += AiSummaryItem_SummaryShowClicked;
-                        aISummaryItem1.SummaryDeleteClicked += AiSummaryItem_SummaryDeleteClicked;
-                        flowLayoutPanel_SummaryHistory.Controls.Add(aISummaryItem1);
+                        aISummaryItem.SummaryShowClicked += AiSummaryItem_SummaryShowClicked;
+                        aISummaryItem.SummaryDeleteClicked += AiSummaryItem_SummaryDeleteClicked;
+                        flowLayoutPanel_SummaryHistory.Controls.Add(aISummaryItem);
                     }
                 }
 
@@ -591,7 +591,7 @@ namespace LanviNia
         {
             if (sender is Controls.AISummary_History_Item Item)
             {
-                obj.LocalDoc_Files_AI_Summary_Delete(itemId);
+                objOpenAI.LocalDoc_Files_AI_Summary_Delete(itemId);
 
                 flowLayoutPanel_SummaryHistory.Controls.Remove(Item);
             }
@@ -604,9 +604,9 @@ namespace LanviNia
                 ArrayList fileName = new ArrayList();
                 fileName.Add(txtFilePath.Text.Trim() + "|1"); // Add File_ID and IsParent
 
-                lable_add obj = new lable_add(fileName);
-                obj.ShowDialog();
-                obj.Dispose();
+                lable_add objfrm = new lable_add(fileName);
+                objfrm.ShowDialog();
+                objfrm.Dispose();
             }
             else
                 MessageBox.Show("Please select a file path");
@@ -616,9 +616,9 @@ namespace LanviNia
             if (!string.IsNullOrEmpty(txtFilePath.Text))
             {
 
-                Document_Comments obj1 = new Document_Comments(txtFilePath.Text.Trim() + "|1"); // Add File_ID and IsParent
-                obj1.ShowDialog();
-                obj1.Dispose();
+                Document_Comments objfrm = new Document_Comments(txtFilePath.Text.Trim() + "|1"); // Add File_ID and IsParent
+                objfrm.ShowDialog();
+                objfrm.Dispose();
             }
             else
                 MessageBox.Show("Please select a file path");
@@ -926,7 +926,7 @@ namespace LanviNia
         public void LocalDoc_Files_GetSetFileDetails(string FilePath)
         {
             // Get local file details
-            localDoc_Files_ForAI = obj.LocalDoc_Files_AI_Summary_For_AIModel_dal(FilePath);
+            localDoc_Files_ForAI = objOpenAI.LocalDoc_Files_AI_Summary_For_AIModel_dal(FilePath);
 
             // Set file path
             localDoc_Files_ForAI.Path = FilePath;
@@ -970,9 +970,9 @@ namespace LanviNia
         /// </summary>
         public void StartProcess(string command)
         {
-            System.Threading.Thread objThread1 = new System.Threading.Thread(ProcessThread);
+            System.Threading.Thread objThread = new System.Threading.Thread(ProcessThread);
 
-            objThread1.Start(command);
+            objThread.Start(command);
         }
         public void ProcessThread(object command)
         {

@@ -30,36 +30,36 @@ namespace LanviNia.Classes
         }
 
 
-        public void Set_Control_Color(ToolStrip toolStrip1)
+        public void Set_Control_Color(ToolStrip toolStrip)
         {
-            toolStrip1.BackColor = ColorTranslator.FromHtml(SelectedApplication_Color_Dark);
+            toolStrip.BackColor = ColorTranslator.FromHtml(SelectedApplication_Color_Dark);
 
-            toolStrip1.ForeColor = System.Drawing.Color.White;
+            toolStrip.ForeColor = System.Drawing.Color.White;
         }
 
 
-        public void Set_Control_Color(Label label1)
+        public void Set_Control_Color(Label label)
         {
-            label1.BackColor = ColorTranslator.FromHtml(SelectedApplication_Color_Dark);
+            label.BackColor = ColorTranslator.FromHtml(SelectedApplication_Color_Dark);
 
-            label1.ForeColor = System.Drawing.Color.White;
+            label.ForeColor = System.Drawing.Color.White;
         }
 
 
-        public void Set_Control_Color(Panel panel1)
+        public void Set_Control_Color(Panel panel)
         {
-            panel1.BackColor = ColorTranslator.FromHtml(SelectedApplication_Color_Dark);
+            panel.BackColor = ColorTranslator.FromHtml(SelectedApplication_Color_Dark);
 
-            panel1.ForeColor = System.Drawing.Color.White;
+            panel.ForeColor = System.Drawing.Color.White;
         }
 
 
         /// <summary>
         /// Changes only the text colour and leaves the background as it is.
         /// </summary>
-        public void Set_Control_Color_Text(Label label1)
+        public void Set_Control_Color_Text(Label label)
         {
-            label1.ForeColor = ColorTranslator.FromHtml(SelectedApplication_Color_Dark);
+            label.ForeColor = ColorTranslator.FromHtml(SelectedApplication_Color_Dark);
         }
 
 
@@ -83,20 +83,20 @@ namespace LanviNia.Classes
 
         }
 
-        public void Set_Control_Color_light(ToolStrip toolStrip1)
+        public void Set_Control_Color_light(ToolStrip toolStrip)
         {
-            toolStrip1.BackColor = ColorTranslator.FromHtml(SelectedApplication_Color_Light);
+            toolStrip.BackColor = ColorTranslator.FromHtml(SelectedApplication_Color_Light);
 
-            toolStrip1.ForeColor = System.Drawing.Color.Black;
+            toolStrip.ForeColor = System.Drawing.Color.Black;
 
         }
 
 
-        public void Set_Control_Color_light(Label label1)
+        public void Set_Control_Color_light(Label label)
         {
-            label1.BackColor = ColorTranslator.FromHtml(SelectedApplication_Color_Light);
+            label.BackColor = ColorTranslator.FromHtml(SelectedApplication_Color_Light);
 
-            label1.ForeColor = System.Drawing.Color.Black;
+            label.ForeColor = System.Drawing.Color.Black;
         }
 
         /// <summary>
