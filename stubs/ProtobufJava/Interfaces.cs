@@ -1,6 +1,6 @@
 // Stand-in for the Java protobuf API as IKVM exposes it: the message interfaces (MessageLiteOrBuilder,
 // MessageOrBuilder, MessageLite, Message and their Builder interfaces) and Parser, with the members
-// part 003 implements or calls through them.
+// CoreNLPProtos implements or calls through them.
 namespace com.google.protobuf
 {
     public interface MessageLiteOrBuilder
