@@ -46,9 +46,9 @@ namespace RalreVex
             var dp_convert = new DocumentPreprocessor(new UTF8Reader(new  InputStreamWrapper(GenerateStreamFromString(strcontent))));
             dp_convert.setTokenizerFactory(TokenizerFactory);
             List<String> sentences = new List<string>();
-            foreach (java.util.List sentence1 in dp_convert)
+            foreach (java.util.List sentence in dp_convert)
             {
-                sentences.Add((string)StringUtils.joinWithOriginalWhiteSpace(sentence1));
+                sentences.Add(StringUtils.joinWithOriginalWhiteSpace(sentence));
             }
 
             return sentences;
@@ -61,8 +61,7 @@ namespace RalreVex
         public static readonly TokenizerFactory TokenizerFactory =PTBTokenizer.factory(new CoreLabelTokenFactory(), "normalizeParentheses=false,normalizeOtherBrackets=false,invertible=true");
         protected List<string> SplitSentences(string strcontent)
         {
-            System.IO.Stream strmm = GenerateStreamFromString(strcontent);
-            return SplitSentences(strmm);
+            return SplitSentences(GenerateStreamFromString(strcontent));
         }
         /// <summary>
         /// The stream is read as UTF-8 from its current position, so callers must rewind it first;
@@ -77,9 +76,9 @@ namespace RalreVex
             dp_convert.setTokenizerFactory(TokenizerFactory);
             List<String> sentences = new List<string>();
             // Each item is one sentence as a Java list of tokens, in document order.
-            foreach (java.util.List sentence1 in dp_convert)
+            foreach (java.util.List sentence in dp_convert)
             {
-                sentences.Add((string)StringUtils.joinWithOriginalWhiteSpace(sentence1));
+                sentences.Add(StringUtils.joinWithOriginalWhiteSpace(sentence));
             }
             
             return sentences;
