@@ -99,8 +99,7 @@ namespace OrganyzeCommon.Classes.AI_Summary
                                 throw new Exception("Invalid response from AI: Missing content in choices.");
                             }
 
-                            string summary = parsedResponse.Choices[0].Message.Content;
-                            return summary;
+                            return parsedResponse.Choices[0].Message.Content;
                         }
                         else//Failure case
                         {
@@ -120,7 +119,7 @@ namespace OrganyzeCommon.Classes.AI_Summary
 
         /// <summary>
         /// Summarises each chunk separately and joins the results with blank lines, without a merge
-        /// call; chunkIndex is counted but never read.
+        /// call.
         /// </summary>
         public async Task<string> LocalDoc_Files_GenerateDetailedSummaryAsync_BAKJunk(LocalDoc_Files_AI_Summary localDoc_Files)
         {
@@ -132,13 +131,12 @@ Last modified on: {localDoc_Files.FileCreatedDate:dd MMMM yyyy}
 Content: {localDoc_Files.Get_File_Content}
 Comments: {localDoc_Files.Comments}";
 
-            int chunkSize = 10000;
+            int chunkSize = textlimit;
             // Empty or whitespace-only content gives no chunks, so the loop is skipped and an
             // empty string is returned.
             List<string> contentChunks = SplitTextIntoChunks(content, chunkSize);
 
             StringBuilder finalSummary = new StringBuilder();
-            int chunkIndex = 1;
 
             foreach (var chunk in contentChunks)
             {
@@ -214,7 +212,6 @@ Comments: {localDoc_Files.Comments}";
                         }
                     }
                 }
-                chunkIndex++;
             }
 
             return finalSummary.ToString().Trim();
@@ -224,7 +221,7 @@ Comments: {localDoc_Files.Comments}";
         /// Splits text into chunks of at most chunkSize characters, breaking after '.', '!' or '?'
         /// followed by whitespace, and inside a sentence only where it is longer than chunkSize.
         /// </summary>
-        private List<string> SplitTextIntoChunks(string content, int chunkSize = 10000)
+        private List<string> SplitTextIntoChunks(string content, int chunkSize = textlimit)
         {
             List<string> chunks = new List<string>();
             if (string.IsNullOrWhiteSpace(content))
@@ -265,8 +262,8 @@ Comments: {localDoc_Files.Comments}";
 
 
         /// <summary>
-        /// Summarises the file through AIServer_APIs: choice 1 for single-chunk text, choice 2 for
-        /// each of several chunks, then choice 3 to merge those chunk summaries.
+        /// Summarises the file through AIServer_APIs: Generation_Mode.Single for single-chunk text,
+        /// Chunk for each of several chunks, then MergeSummary to merge those chunk summaries.
         /// </summary>
         public async Task<string> LocalDoc_Files_GenerateDetailedSummaryAsync(LocalDoc_Files_AI_Summary localDoc_Files)
         {
@@ -279,7 +276,7 @@ Last modified on: {localDoc_Files.FileCreatedDate:dd MMMM yyyy}
 Content: {localDoc_Files.Get_File_Content}
 Comments: {localDoc_Files.Comments}";
 
-            int chunkSize = 10000;
+            int chunkSize = textlimit;
             // Empty content yields no chunks, so chunkSummaries[0] at the end throws
             // ArgumentOutOfRangeException.
             List<string> contentChunks = SplitTextIntoChunks(content, chunkSize);
@@ -293,15 +290,14 @@ Comments: {localDoc_Files.Comments}";
                 // Generate summary for the chunk
                 if (contentChunks.Count > 1)
                 {
-                    // The choice number is decided by how many chunks there are, so it depends on
+                    // The generation mode is decided by how many chunks there are, so it depends on
                     // text length, not on which chunk this is.
-                    summary_For_each_Chunk = await objSummaryAPI.GenerateSummaryFromPrompt(item, 2);
+                    summary_For_each_Chunk = await objSummaryAPI.GenerateSummaryFromPrompt(item, Generation_Mode.Chunk);
 
                 }
                 else
                 {
-                    //choice=1
-                    summary_For_each_Chunk = await objSummaryAPI.GenerateSummaryFromPrompt(item, 1);
+                    summary_For_each_Chunk = await objSummaryAPI.GenerateSummaryFromPrompt(item, Generation_Mode.Single);
                 }
                 chunkSummaries.Add(summary_For_each_Chunk);
             }
@@ -330,8 +326,7 @@ Comments: {localDoc_Files.Comments}";
                         combinedSummaries = combinedSummaries.Substring(0, textlimit);
                     }
                 }
-                //choice=3
-                return await objSummaryAPI.GenerateSummaryFromPrompt(combinedSummaries, 3);
+                return await objSummaryAPI.GenerateSummaryFromPrompt(combinedSummaries, Generation_Mode.MergeSummary);
             }
             else
             {
@@ -353,7 +348,7 @@ Last modified on: {localDoc_Files.FileCreatedDate:dd MMMM yyyy}
 Content: {localDoc_Files.Get_File_Content}
 Comments: {localDoc_Files.Comments}";
 
-            int chunkSize = 10000;
+            int chunkSize = textlimit;
             List<string> contentChunks = SplitTextIntoChunks(content, chunkSize);
 
             // Summarize each chunk
@@ -502,8 +497,7 @@ Comments: {localDoc_Files.Comments}";
                     localDoc_Files_ForAI.UserID = UserID;
                     localDoc_Files_ForAI.Path = FilePath;
                     //Generate Summary
-                    var localDoc_Files_Summary_for_AI = await LocalDoc_Files_GenerateDetailedSummaryAsync(localDoc_Files_ForAI);
-                    localDoc_Files_ForAI.AI_Generated_Summary = localDoc_Files_Summary_for_AI;
+                    localDoc_Files_ForAI.AI_Generated_Summary = await LocalDoc_Files_GenerateDetailedSummaryAsync(localDoc_Files_ForAI);
                     //Now save into DB
                     LocalDoc_Files_AI_Summary_Insert(localDoc_Files_ForAI);
                 }
@@ -513,8 +507,7 @@ Comments: {localDoc_Files.Comments}";
                 localDoc_Files_ForAI.UserID = UserID;
                 localDoc_Files_ForAI.Path = FilePath;
                 //Generate Summary
-                var localDoc_Files_Summary_for_AI = await LocalDoc_Files_GenerateDetailedSummaryAsync(localDoc_Files_ForAI);
-                localDoc_Files_ForAI.AI_Generated_Summary = localDoc_Files_Summary_for_AI;
+                localDoc_Files_ForAI.AI_Generated_Summary = await LocalDoc_Files_GenerateDetailedSummaryAsync(localDoc_Files_ForAI);
                 //Now save into DB
                 LocalDoc_Files_AI_Summary_Insert(localDoc_Files_ForAI);
             }             
@@ -542,8 +535,7 @@ Comments: {localDoc_Files.Comments}";
                     localDoc_Files_ForAI.UserID = UserID;
                     localDoc_Files_ForAI.Path = FilePath;
                     //Generate Summary
-                    var localDoc_Files_Summary_for_AI = await LocalDoc_Files_GenerateDetailedSummaryAsync(localDoc_Files_ForAI);
-                    localDoc_Files_ForAI.AI_Generated_Summary = localDoc_Files_Summary_for_AI;
+                    localDoc_Files_ForAI.AI_Generated_Summary = await LocalDoc_Files_GenerateDetailedSummaryAsync(localDoc_Files_ForAI);
                     //Now save into DB
                     LocalDoc_Files_AI_Summary_Insert(localDoc_Files_ForAI);
                 }
@@ -553,8 +545,7 @@ Comments: {localDoc_Files.Comments}";
                 localDoc_Files_ForAI.UserID = UserID;
                 localDoc_Files_ForAI.Path = FilePath;
                 //Generate Summary
-                var localDoc_Files_Summary_for_AI = await LocalDoc_Files_GenerateDetailedSummaryAsync(localDoc_Files_ForAI);
-                localDoc_Files_ForAI.AI_Generated_Summary = localDoc_Files_Summary_for_AI;
+                localDoc_Files_ForAI.AI_Generated_Summary = await LocalDoc_Files_GenerateDetailedSummaryAsync(localDoc_Files_ForAI);
                 //Now save into DB
                 LocalDoc_Files_AI_Summary_Insert(localDoc_Files_ForAI);
             }

@@ -60,20 +60,19 @@ namespace OrganyzeCommon.Classes.AI_Summary
          {
             try
             {
-                LocalDoc_Files_AI_Summary obj_LocalDoc_Files_AI_Summaryobj = new LocalDoc_Files_AI_Summary();
-                DataSet ds1 = new DataSet();
+                LocalDoc_Files_AI_Summary objLocalDoc_Files_AI_Summary = new LocalDoc_Files_AI_Summary();
                 // Only the newest version is read; with no row, ID stays 0, which callers take to
                 // mean no summary exists yet.
                 string strProcedure = "Select ID, Path,AI_Generated_Summary, Generated_Date From LocalDoc_Files_AI_Summary WHERE Path=@Path ORDER BY Generated_Date DESC LIMIT 1 ";
 
                 foreach (DataRow dataRow in GetDataSet(strProcedure, "@Path", FilePath).Tables[0].Rows)
                 {
-                    obj_LocalDoc_Files_AI_Summaryobj.ID = Convert.ToInt32(dataRow["ID"]);
-                    obj_LocalDoc_Files_AI_Summaryobj.Path = Convert.ToString(dataRow["Path"]);
-                    obj_LocalDoc_Files_AI_Summaryobj.AI_Generated_Summary = Convert.ToString(dataRow["AI_Generated_Summary"]);
+                    objLocalDoc_Files_AI_Summary.ID = Convert.ToInt32(dataRow["ID"]);
+                    objLocalDoc_Files_AI_Summary.Path = Convert.ToString(dataRow["Path"]);
+                    objLocalDoc_Files_AI_Summary.AI_Generated_Summary = Convert.ToString(dataRow["AI_Generated_Summary"]);
                     // Dates are stored in GMT and changed to local time, so they compare with file
                     // times, which are also local.
-                    obj_LocalDoc_Files_AI_Summaryobj.Generated_Date = Convert.ToDateTime(Functions.Convert_GMT_To_LocalTime(dataRow["Generated_Date"].ToString().Trim()));
+                    objLocalDoc_Files_AI_Summary.Generated_Date = Convert.ToDateTime(Functions.Convert_GMT_To_LocalTime(dataRow["Generated_Date"].ToString().Trim()));
                 }
 
                 //Get comments by FilePath To AddWithFile Past
@@ -88,7 +87,7 @@ namespace OrganyzeCommon.Classes.AI_Summary
                     if (bFirstRow)
                     {
                         //Get date of Last
-                        obj_LocalDoc_Files_AI_Summaryobj.Last_Comment_Date = Convert.ToDateTime(Functions.Convert_GMT_To_LocalTime(dataRow["Date1"].ToString().Trim()));
+                        objLocalDoc_Files_AI_Summary.Last_Comment_Date = Convert.ToDateTime(Functions.Convert_GMT_To_LocalTime(dataRow["Date1"].ToString().Trim()));
                         bFirstRow = false;
                     }
                     else
@@ -102,8 +101,8 @@ namespace OrganyzeCommon.Classes.AI_Summary
                     else
                         comments += dataRow["Comments"].ToString().Replace("\n", "  ").Replace("\r", "  ").Trim();
                 }
-                obj_LocalDoc_Files_AI_Summaryobj.Comments = comments;
-                return obj_LocalDoc_Files_AI_Summaryobj;
+                objLocalDoc_Files_AI_Summary.Comments = comments;
+                return objLocalDoc_Files_AI_Summary;
 
             }
             catch (Exception ex)
@@ -116,8 +115,7 @@ namespace OrganyzeCommon.Classes.AI_Summary
          {
             try
             {
-                List<LocalDoc_Files_AI_Summary> lstLocalDoc_Files_AI_Summaryobj = new List<LocalDoc_Files_AI_Summary>();
-                DataSet ds1 = new DataSet();
+                List<LocalDoc_Files_AI_Summary> lstLocalDoc_Files_AI_Summary = new List<LocalDoc_Files_AI_Summary>();
                 // Lists versions newest first without their summary text; the history screen loads
                 // the text separately by ID.
                 string strProcedure = @"Select ID, Path, Generated_Date From LocalDoc_Files_AI_Summary WHERE Path=@Path ORDER BY Generated_Date DESC ";
@@ -127,7 +125,7 @@ namespace OrganyzeCommon.Classes.AI_Summary
                 bool bFirstRow = true;
                 foreach (DataRow dataRow in dsVersons.Tables[0].Rows)
                 {
-                    lstLocalDoc_Files_AI_Summaryobj.Add(new LocalDoc_Files_AI_Summary()
+                    lstLocalDoc_Files_AI_Summary.Add(new LocalDoc_Files_AI_Summary()
                     {
                         ID = Convert.ToInt32(dataRow["ID"]),
                         Path = Convert.ToString(dataRow["Path"]),
@@ -137,7 +135,7 @@ namespace OrganyzeCommon.Classes.AI_Summary
                     bFirstRow = false;
                 }
 
-                return lstLocalDoc_Files_AI_Summaryobj;
+                return lstLocalDoc_Files_AI_Summary;
 
             }
             catch (Exception ex)
@@ -150,19 +148,18 @@ namespace OrganyzeCommon.Classes.AI_Summary
         {
             try
             {
-                LocalDoc_Files_AI_Summary obj_LocalDoc_Files_AI_Summaryobj = new LocalDoc_Files_AI_Summary();
-                DataSet ds1 = new DataSet();
+                LocalDoc_Files_AI_Summary objLocalDoc_Files_AI_Summary = new LocalDoc_Files_AI_Summary();
                 string strProcedure = @"Select ID, Path,AI_Generated_Summary, Generated_Date From LocalDoc_Files_AI_Summary WHERE ID=@ID ";
 
                 // An unknown ID gives an empty object with ID 0 and no summary, not null.
                 foreach (DataRow dataRow in GetDataSet(strProcedure, "@ID", Convert.ToString(ID)).Tables[0].Rows)
                 {
-                    obj_LocalDoc_Files_AI_Summaryobj.ID = Convert.ToInt32(dataRow["ID"]);
-                    obj_LocalDoc_Files_AI_Summaryobj.Path = Convert.ToString(dataRow["Path"]);
-                    obj_LocalDoc_Files_AI_Summaryobj.AI_Generated_Summary = Convert.ToString(dataRow["AI_Generated_Summary"]);
-                    obj_LocalDoc_Files_AI_Summaryobj.Generated_Date = Convert.ToDateTime(Functions.Convert_GMT_To_LocalTime(dataRow["Generated_Date"].ToString().Trim()));
+                    objLocalDoc_Files_AI_Summary.ID = Convert.ToInt32(dataRow["ID"]);
+                    objLocalDoc_Files_AI_Summary.Path = Convert.ToString(dataRow["Path"]);
+                    objLocalDoc_Files_AI_Summary.AI_Generated_Summary = Convert.ToString(dataRow["AI_Generated_Summary"]);
+                    objLocalDoc_Files_AI_Summary.Generated_Date = Convert.ToDateTime(Functions.Convert_GMT_To_LocalTime(dataRow["Generated_Date"].ToString().Trim()));
                 }
-                return obj_LocalDoc_Files_AI_Summaryobj;
+                return objLocalDoc_Files_AI_Summary;
 
             }
             catch (Exception ex)
