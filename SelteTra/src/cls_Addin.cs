@@ -18,12 +18,12 @@ namespace SelteTra
         //------------------------------------Pin the web page into the DB 
         public void DoBookmark(String strPath, int intItemType) {
 
-        LanviNia.Classes.cls_Descriptor objfrm1 = new LanviNia.Classes.cls_Descriptor();
+        LanviNia.Classes.cls_Descriptor objDescriptor = new LanviNia.Classes.cls_Descriptor();
             try {
 
         // Network paths are refused before anything is attached. The check runs on the same path
         // that Attach_Bookmarks receives.
-        Boolean bool_NetworkPath = objfrm1.IsNetworkPath_Manage_file (strPath);
+        Boolean bool_NetworkPath = objDescriptor.IsNetworkPath_Manage_file (strPath);
 
 
         if (bool_NetworkPath == true)
@@ -34,7 +34,7 @@ namespace SelteTra
 
         }
         // The item type is passed as trimmed text, not as an int.
-        objfrm1.Attach_Bookmarks (strPath, intItemType.ToString().Trim());
+        objDescriptor.Attach_Bookmarks (strPath, intItemType.ToString().Trim());
 
 
 
@@ -45,7 +45,7 @@ namespace SelteTra
                  throw ex;
             }finally {
 
-                objfrm1 = null;
+                objDescriptor = null;
             }
 
 
@@ -62,11 +62,11 @@ namespace SelteTra
         public void DoBookmark (ArrayList arrPathAndType) {
 
 
-        LanviNia.Classes.cls_Descriptor cls_oDesc = new LanviNia.Classes.cls_Descriptor();
+        LanviNia.Classes.cls_Descriptor objDescriptor = new LanviNia.Classes.cls_Descriptor();
             try {
 
 
-                cls_oDesc.DoBookmark(arrPathAndType);
+                objDescriptor.DoBookmark(arrPathAndType);
 
 
             } catch (Exception ex) {
@@ -75,7 +75,7 @@ namespace SelteTra
             }  finally  {
 
 
-                cls_oDesc = null;
+                objDescriptor = null;
             }
 
             }
@@ -86,15 +86,15 @@ namespace SelteTra
         public void DoLabel(String strPath, int intItemType) {
 
             LanviNia.lable_add objfrm = new LanviNia.lable_add();
-        ArrayList array_2 = new ArrayList();
+        ArrayList arrPathAndType = new ArrayList();
             try {
 
 
 
         // Each entry is one string, the path and item type joined by "|", e.g. "C:\a.txt|3". The
         // array overload must pass entries in this same form.
-        array_2.Add(strPath + "|" + intItemType.ToString());
-                    objfrm.arrAttachmentFiles = array_2;
+        arrPathAndType.Add(strPath + "|" + intItemType.ToString());
+                    objfrm.arrAttachmentFiles = arrPathAndType;
                 // No label tree is given, so the form starts without one.
                 objfrm.tv_Labels = null;
                 // Show is modeless and returns at once. Clearing the local references in finally
@@ -111,7 +111,7 @@ namespace SelteTra
 
                 throw ex;
             } finally {
-                                  array_2 = null;  objfrm = null;}
+                                  arrPathAndType = null;  objfrm = null;}
 
 
 
@@ -151,11 +151,11 @@ namespace SelteTra
         public void DoLabel(String strPath, int intItemType, Boolean IsShowDialog) {
 
             LanviNia.lable_add objfrm = new LanviNia.lable_add();
-        ArrayList array_2 = new ArrayList();
+        ArrayList arrPathAndType = new ArrayList();
             try {
 
-        array_2.Add(strPath + "|" + intItemType.ToString());
-                objfrm.arrAttachmentFiles = array_2;
+        arrPathAndType.Add(strPath + "|" + intItemType.ToString());
+                objfrm.arrAttachmentFiles = arrPathAndType;
                 objfrm.tv_Labels = null;
                 if (IsShowDialog == true) {
 
@@ -179,7 +179,7 @@ namespace SelteTra
             } finally {
 
 
-            array_2 = null;
+            arrPathAndType = null;
             objfrm = null;
             }
 
