@@ -297,7 +297,7 @@ namespace ShareReadability.ReadabilityAnalysis
 
             // The packages needed for highlighting are inserted just before \begin{document}; if
             // that marker is not present, no packages are added.
-            highlightedText = highlightedText.Replace(Document, "\\usepackage[rgb]{xcolor}\r\n" + "\\usepackage[author={ShareReadability}]{pdfcomment}\r\n" + "\\begin{document}");
+            highlightedText = highlightedText.Replace(Document, Package + Document);
 
             return highlightedText;
         }
