@@ -1,5 +1,5 @@
-// Stand-in for the vendor's AI summary and credit service that AIServer_APIs (005) calls over HTTP:
-// POST {base}AI_Summary_Generate, {base}AI_Summary_Get_SET_Credit_Details and {base}AI_Summary_Use_Credit.
+// Stand-in for the vendor's AI summary and credit service that AIServer_APIs (OrganyzeCommon) calls over
+// HTTP: POST {base}AI_Summary_Generate, {base}AI_Summary_Get_SET_Credit_Details and {base}AI_Summary_Use_Credit.
 // No language model can be had, so a summary is taken from the posted text by a plain extractive rule.
 // Credits are billing: the service starts unpaid (0 credits) and only Give_Credits, called in-process, adds any.
 using System;
