@@ -288,7 +288,7 @@ namespace edu.calnelix.nlp.pipeline
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder setSectionQuoted(bool value)
 				{
 					int flag = value ? 1 : 0;
-					bitField1_ |= global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.SECTIONQUOTED_FIELD_NUMBER;
+					bitField1_ |= 64;
 					sectionQuoted_ = flag != 0;
 					base.onChanged();
 					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);

@@ -87,27 +87,24 @@ namespace edu.calnelix.nlp.pipeline
 						to_bitField0_ |= 4;
 					}
 					result.sentenceIndex_ = sentenceIndex_;
-					// The field-number constant is used here as a bit mask. It must equal the
-					// builder bit that setCharacterOffsetBegin sets, which uses the same constant,
-					// and it maps one place down to message bit 8.
-					if ((from_bitField0_ & Sentence.KBPTRIPLE_FIELD_NUMBER) == Sentence.KBPTRIPLE_FIELD_NUMBER)
+					// Builder bit 16 is the one setCharacterOffsetBegin sets. It maps one place
+					// down to message bit 8.
+					if ((from_bitField0_ & 16) == 16)
 					{
 						to_bitField0_ |= 8;
 					}
 					result.characterOffsetBegin_ = characterOffsetBegin_;
-					// This is the same mask-by-constant pattern: the builder bit set by
-					// setCharacterOffsetEnd becomes the message bit named by the kbpTriple
-					// constant.
-					if ((from_bitField0_ & Sentence.ANNOTATEDPARSETREE_FIELD_NUMBER) == Sentence.ANNOTATEDPARSETREE_FIELD_NUMBER)
+					// Builder bit 32, set by setCharacterOffsetEnd, becomes message bit 16.
+					if ((from_bitField0_ & 32) == 32)
 					{
-						to_bitField0_ |= Sentence.KBPTRIPLE_FIELD_NUMBER;
+						to_bitField0_ |= 16;
 					}
 					result.characterOffsetEnd_ = characterOffsetEnd_;
-					// This mask is the builder bit that mergeParseTree sets and tests, so both
-					// places must keep using the same constant.
-					if ((from_bitField0_ & Sentence.SECTIONQUOTED_FIELD_NUMBER) == Sentence.SECTIONQUOTED_FIELD_NUMBER)
+					// Builder bit 64 is the one mergeParseTree sets and tests. It becomes message
+					// bit 32.
+					if ((from_bitField0_ & 64) == 64)
 					{
-						to_bitField0_ |= Sentence.ANNOTATEDPARSETREE_FIELD_NUMBER;
+						to_bitField0_ |= 32;
 					}
 					if (parseTreeBuilder_ == null)
 					{
@@ -119,7 +116,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					if ((from_bitField0_ & 128) == 128)
 					{
-						to_bitField0_ |= Sentence.SECTIONQUOTED_FIELD_NUMBER;
+						to_bitField0_ |= 64;
 					}
 					if (binarizedParseTreeBuilder_ == null)
 					{
@@ -414,17 +411,17 @@ namespace edu.calnelix.nlp.pipeline
 						to_bitField0_ |= 16777216;
 					}
 					result.sectionName_ = sectionName_;
-					if ((from_bitField1_ & Sentence.KBPTRIPLE_FIELD_NUMBER) == Sentence.KBPTRIPLE_FIELD_NUMBER)
+					if ((from_bitField1_ & 16) == 16)
 					{
 						to_bitField0_ |= 33554432;
 					}
 					result.sectionAuthor_ = sectionAuthor_;
-					if ((from_bitField1_ & Sentence.ANNOTATEDPARSETREE_FIELD_NUMBER) == Sentence.ANNOTATEDPARSETREE_FIELD_NUMBER)
+					if ((from_bitField1_ & 32) == 32)
 					{
 						to_bitField0_ |= 67108864;
 					}
 					result.docID_ = docID_;
-					if ((from_bitField1_ & Sentence.SECTIONQUOTED_FIELD_NUMBER) == Sentence.SECTIONQUOTED_FIELD_NUMBER)
+					if ((from_bitField1_ & 64) == 64)
 					{
 						to_bitField0_ |= 134217728;
 					}
@@ -537,7 +534,7 @@ namespace edu.calnelix.nlp.pipeline
 				})]
 				public Sentence.Builder setCharacterOffsetBegin(int value)
 				{
-					bitField0_ |= Sentence.KBPTRIPLE_FIELD_NUMBER;
+					bitField0_ |= 16;
 					characterOffsetBegin_ = value;
 					onChanged();
 					return this;
@@ -550,7 +547,7 @@ namespace edu.calnelix.nlp.pipeline
 				})]
 				public Sentence.Builder setCharacterOffsetEnd(int value)
 				{
-					bitField0_ |= Sentence.ANNOTATEDPARSETREE_FIELD_NUMBER;
+					bitField0_ |= 32;
 					characterOffsetEnd_ = value;
 					onChanged();
 					return this;
@@ -574,7 +571,7 @@ namespace edu.calnelix.nlp.pipeline
 						// The null and default-instance checks stop a merge into the shared
 						// default object. Merging into the default gives the same result as
 						// assigning value, so the cheaper branch is taken.
-						if ((bitField0_ & Sentence.SECTIONQUOTED_FIELD_NUMBER) == Sentence.SECTIONQUOTED_FIELD_NUMBER && parseTree_ != null && parseTree_ != ParseTree.getDefaultInstance())
+						if ((bitField0_ & 64) == 64 && parseTree_ != null && parseTree_ != ParseTree.getDefaultInstance())
 						{
 							// buildPartial skips the initialization check, so a merged tree
 							// lacking required parts is still stored instead of throwing.
@@ -594,7 +591,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					// The bit is set on both paths, so after any merge the field reports present,
 					// even if value was an empty tree.
-					bitField0_ |= Sentence.SECTIONQUOTED_FIELD_NUMBER;
+					bitField0_ |= 64;
 					return this;
 				}
 				

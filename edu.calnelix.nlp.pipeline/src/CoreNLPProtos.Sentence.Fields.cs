@@ -8,8 +8,7 @@ namespace edu.calnelix.nlp.pipeline
         /// </summary>
         public sealed partial class Sentence
         {
-            // These three are also the builder and message bit masks buildPartial and the setters use
-            // them as: 16, 32 and 64.
+            // The field numbers of kbpTriple, annotatedParseTree and sectionQuoted.
             public const int KBPTRIPLE_FIELD_NUMBER = 16;
             public const int ANNOTATEDPARSETREE_FIELD_NUMBER = 32;
             public const int SECTIONQUOTED_FIELD_NUMBER = 64;

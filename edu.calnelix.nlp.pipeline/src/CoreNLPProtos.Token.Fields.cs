@@ -10,10 +10,8 @@ namespace edu.calnelix.nlp.pipeline
         /// </summary>
         public sealed partial class Token
         {
-            // Field numbers. 1 to 9 are fixed by the hash code's literals, 19, 29, 37 and 53 by its
-            // multipliers, and 10 to 18 and 30 to 36 by the runs of fields between those. No part shows
-            // the rest: they take free numbers in declaration order, and coarseNER and fineGrainedNER,
-            // which sit between ner (8) and normalizedNER (9), come last.
+            // Field numbers. word to ner are 1 to 8 and normalizedNER is 9; coarseNER and
+            // fineGrainedNER, declared between ner and normalizedNER, have the last numbers, 64 and 65.
             public const int COARSENER_FIELD_NUMBER = 64;
             public const int FINEGRAINEDNER_FIELD_NUMBER = 65;
             public const int LEMMA_FIELD_NUMBER = 10;

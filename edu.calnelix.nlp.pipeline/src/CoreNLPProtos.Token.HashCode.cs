@@ -16,7 +16,7 @@ namespace edu.calnelix.nlp.pipeline {
                 int hash = 41;
                 // The descriptor is mixed in first, so two message types with the same field
                 // values still tend to hash differently.
-                hash = TIMEXVALUE_FIELD_NUMBER * hash + global::java.lang.Object.instancehelper_hashCode((object)getDescriptor());
+                hash = 19 * hash + global::java.lang.Object.instancehelper_hashCode((object)getDescriptor());
                 // Only fields that are present contribute. A field explicitly set to its default
                 // value therefore hashes differently from an unset one, matching presence-based
                 // equality.
@@ -24,231 +24,229 @@ namespace edu.calnelix.nlp.pipeline {
                     // Each present field adds its field number first and then its value. A value
                     // stored under one field cannot produce the same sequence of terms as that
                     // value under a different field. For example, a set word gives h1 =
-                    // WIKIPEDIAENTITY_FIELD_NUMBER * h + 1, then h2 = TRUECASETEXT_FIELD_NUMBER *
-                    // h1 + the word's string hash.
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + 1;
+                    // 37 * h + 1, then h2 = 53 * h1 + the word's string hash.
+                    hash = 37 * hash + 1;
                     // String values use Java string hashing, so the result depends only on the
                     // characters, never on which instance holds them.
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getWord());
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getWord());
                 }
                 if (hasPos()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + 2;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getPos());
+                    hash = 37 * hash + 2;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getPos());
                 }
                 if (hasValue()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + 3;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getValue());
+                    hash = 37 * hash + 3;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getValue());
                 }
                 if (hasCategory()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + 4;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getCategory());
+                    hash = 37 * hash + 4;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getCategory());
                 }
                 if (hasBefore()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + 5;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getBefore());
+                    hash = 37 * hash + 5;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getBefore());
                 }
                 if (hasAfter()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + 6;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getAfter());
+                    hash = 37 * hash + 6;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getAfter());
                 }
                 if (hasOriginalText()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + 7;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getOriginalText());
+                    hash = 37 * hash + 7;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getOriginalText());
                 }
                 if (hasNer()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + 8;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getNer());
+                    hash = 37 * hash + 8;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getNer());
                 }
                 if (hasCoarseNER()) {
-                    // From here on, the field number comes from a named constant rather than a
-                    // literal. The position in the sequence still decides its effect on the
-                    // result.
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + COARSENER_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getCoarseNER());
+                    // coarseNER (64) and fineGrainedNER (65) are mixed in here, in declaration
+                    // order between ner and normalizedNER, not in field-number order.
+                    hash = 37 * hash + COARSENER_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getCoarseNER());
                 }
                 if (hasFineGrainedNER()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + FINEGRAINEDNER_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getFineGrainedNER());
+                    hash = 37 * hash + FINEGRAINEDNER_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getFineGrainedNER());
                 }
                 if (hasNormalizedNER()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + 9;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getNormalizedNER());
+                    hash = 37 * hash + 9;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getNormalizedNER());
                 }
                 if (hasLemma()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + LEMMA_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getLemma());
+                    hash = 37 * hash + LEMMA_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getLemma());
                 }
                 if (hasBeginChar()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + BEGINCHAR_FIELD_NUMBER;
+                    hash = 37 * hash + BEGINCHAR_FIELD_NUMBER;
                     // Integer fields are added directly as their own hash term.
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getBeginChar();
+                    hash = 53 * hash + getBeginChar();
                 }
                 if (hasEndChar()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + ENDCHAR_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getEndChar();
+                    hash = 37 * hash + ENDCHAR_FIELD_NUMBER;
+                    hash = 53 * hash + getEndChar();
                 }
                 if (hasUtterance()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + UTTERANCE_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getUtterance();
+                    hash = 37 * hash + UTTERANCE_FIELD_NUMBER;
+                    hash = 53 * hash + getUtterance();
                 }
                 if (hasSpeaker()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + SPEAKER_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getSpeaker());
+                    hash = 37 * hash + SPEAKER_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getSpeaker());
                 }
                 if (hasBeginIndex()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + BEGININDEX_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getBeginIndex();
+                    hash = 37 * hash + BEGININDEX_FIELD_NUMBER;
+                    hash = 53 * hash + getBeginIndex();
                 }
                 if (hasEndIndex()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + ENDINDEX_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getEndIndex();
+                    hash = 37 * hash + ENDINDEX_FIELD_NUMBER;
+                    hash = 53 * hash + getEndIndex();
                 }
                 if (hasTokenBeginIndex()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + TOKENBEGININDEX_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getTokenBeginIndex();
+                    hash = 37 * hash + TOKENBEGININDEX_FIELD_NUMBER;
+                    hash = 53 * hash + getTokenBeginIndex();
                 }
                 if (hasTokenEndIndex()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + TOKENENDINDEX_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getTokenEndIndex();
+                    hash = 37 * hash + TOKENENDINDEX_FIELD_NUMBER;
+                    hash = 53 * hash + getTokenEndIndex();
                 }
                 if (hasTimexValue()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + TIMEXVALUE_FIELD_NUMBER;
+                    hash = 37 * hash + TIMEXVALUE_FIELD_NUMBER;
                     // A nested message contributes through its own hashCode, which may be cached
                     // on that object in the same way.
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getTimexValue().hashCode();
+                    hash = 53 * hash + getTimexValue().hashCode();
                 }
                 if (hasHasXmlContext()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + HASXMLCONTEXT_FIELD_NUMBER;
+                    hash = 37 * hash + HASXMLCONTEXT_FIELD_NUMBER;
                     // Booleans go through hashBoolean, so true and false give two fixed, distinct
                     // terms.
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::com.google.protobuf.Internal.hashBoolean(getHasXmlContext());
+                    hash = 53 * hash + global::com.google.protobuf.Internal.hashBoolean(getHasXmlContext());
                 }
                 // A repeated field is tested by element count, not presence. An empty list adds
                 // nothing and hashes the same as a list that was never touched.
                 if (getXmlContextCount() > 0) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + XMLCONTEXT_FIELD_NUMBER;
+                    hash = 37 * hash + XMLCONTEXT_FIELD_NUMBER;
                     // List hashing depends on element order, so the same strings in a different
                     // order give a different hash.
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.Object.instancehelper_hashCode((object)getXmlContextList());
+                    hash = 53 * hash + global::java.lang.Object.instancehelper_hashCode((object)getXmlContextList());
                 }
                 if (hasCorefClusterID()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + COREFCLUSTERID_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getCorefClusterID();
+                    hash = 37 * hash + COREFCLUSTERID_FIELD_NUMBER;
+                    hash = 53 * hash + getCorefClusterID();
                 }
                 if (hasAnswer()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + ANSWER_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getAnswer());
+                    hash = 37 * hash + ANSWER_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getAnswer());
                 }
                 if (hasHeadWordIndex()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + HEADWORDINDEX_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getHeadWordIndex();
+                    hash = 37 * hash + HEADWORDINDEX_FIELD_NUMBER;
+                    hash = 53 * hash + getHeadWordIndex();
                 }
                 if (hasOperator()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + OPERATOR_FIELD_NUMBER;
+                    hash = 37 * hash + OPERATOR_FIELD_NUMBER;
                     // Enum-typed fields contribute the enum value's hashCode.
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getOperator().hashCode();
+                    hash = 53 * hash + getOperator().hashCode();
                 }
                 if (hasPolarity()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + POLARITY_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getPolarity().hashCode();
+                    hash = 37 * hash + POLARITY_FIELD_NUMBER;
+                    hash = 53 * hash + getPolarity().hashCode();
                 }
                 if (hasPolarityDir()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + POLARITY_DIR_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getPolarityDir());
+                    hash = 37 * hash + POLARITY_DIR_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getPolarityDir());
                 }
                 if (hasSpan()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + SPAN_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getSpan().hashCode();
+                    hash = 37 * hash + SPAN_FIELD_NUMBER;
+                    hash = 53 * hash + getSpan().hashCode();
                 }
                 if (hasSentiment()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + SENTIMENT_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getSentiment());
+                    hash = 37 * hash + SENTIMENT_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getSentiment());
                 }
                 if (hasQuotationIndex()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + QUOTATIONINDEX_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getQuotationIndex();
+                    hash = 37 * hash + QUOTATIONINDEX_FIELD_NUMBER;
+                    hash = 53 * hash + getQuotationIndex();
                 }
                 if (hasConllUFeatures()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + CONLLUFEATURES_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getConllUFeatures().hashCode();
+                    hash = 37 * hash + CONLLUFEATURES_FIELD_NUMBER;
+                    hash = 53 * hash + getConllUFeatures().hashCode();
                 }
                 if (hasCoarseTag()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + COARSETAG_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getCoarseTag());
+                    hash = 37 * hash + COARSETAG_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getCoarseTag());
                 }
                 if (hasConllUTokenSpan()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + CONLLUTOKENSPAN_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getConllUTokenSpan().hashCode();
+                    hash = 37 * hash + CONLLUTOKENSPAN_FIELD_NUMBER;
+                    hash = 53 * hash + getConllUTokenSpan().hashCode();
                 }
                 if (hasConllUMisc()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + CONLLUMISC_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getConllUMisc());
+                    hash = 37 * hash + CONLLUMISC_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getConllUMisc());
                 }
                 if (hasConllUSecondaryDeps()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + CONLLUSECONDARYDEPS_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getConllUSecondaryDeps().hashCode();
+                    hash = 37 * hash + CONLLUSECONDARYDEPS_FIELD_NUMBER;
+                    hash = 53 * hash + getConllUSecondaryDeps().hashCode();
                 }
                 if (hasWikipediaEntity()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + WIKIPEDIAENTITY_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getWikipediaEntity());
+                    hash = 37 * hash + WIKIPEDIAENTITY_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getWikipediaEntity());
                 }
                 if (hasIsNewline()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + ISNEWLINE_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::com.google.protobuf.Internal.hashBoolean(getIsNewline());
+                    hash = 37 * hash + ISNEWLINE_FIELD_NUMBER;
+                    hash = 53 * hash + global::com.google.protobuf.Internal.hashBoolean(getIsNewline());
                 }
                 if (hasGender()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + GENDER_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getGender());
+                    hash = 37 * hash + GENDER_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getGender());
                 }
                 if (hasTrueCase()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + TRUECASE_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getTrueCase());
+                    hash = 37 * hash + TRUECASE_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getTrueCase());
                 }
                 if (hasTrueCaseText()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + TRUECASETEXT_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getTrueCaseText());
+                    hash = 37 * hash + TRUECASETEXT_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getTrueCaseText());
                 }
                 if (hasChineseChar()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + CHINESECHAR_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getChineseChar());
+                    hash = 37 * hash + CHINESECHAR_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getChineseChar());
                 }
                 if (hasChineseSeg()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + CHINESESEG_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getChineseSeg());
+                    hash = 37 * hash + CHINESESEG_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getChineseSeg());
                 }
                 if (hasChineseXMLChar()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + CHINESEXMLCHAR_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getChineseXMLChar());
+                    hash = 37 * hash + CHINESEXMLCHAR_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getChineseXMLChar());
                 }
                 if (hasSectionName()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + SECTIONNAME_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getSectionName());
+                    hash = 37 * hash + SECTIONNAME_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getSectionName());
                 }
                 if (hasSectionAuthor()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + SECTIONAUTHOR_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getSectionAuthor());
+                    hash = 37 * hash + SECTIONAUTHOR_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getSectionAuthor());
                 }
                 if (hasSectionDate()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + SECTIONDATE_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getSectionDate());
+                    hash = 37 * hash + SECTIONDATE_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getSectionDate());
                 }
                 if (hasSectionEndLabel()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + SECTIONENDLABEL_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getSectionEndLabel());
+                    hash = 37 * hash + SECTIONENDLABEL_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getSectionEndLabel());
                 }
                 if (hasParent()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + PARENT_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + global::java.lang.String.instancehelper_hashCode(getParent());
+                    hash = 37 * hash + PARENT_FIELD_NUMBER;
+                    hash = 53 * hash + global::java.lang.String.instancehelper_hashCode(getParent());
                 }
                 // Like the other repeated field, this list adds nothing when empty. When it has
                 // elements, its order affects the result.
                 if (getCorefMentionIndexCount() > 0) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + COREFMENTIONINDEX_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getCorefMentionIndexList().hashCode();
+                    hash = 37 * hash + COREFMENTIONINDEX_FIELD_NUMBER;
+                    hash = 53 * hash + getCorefMentionIndexList().hashCode();
                 }
                 if (hasEntityMentionIndex()) {
-                    hash = WIKIPEDIAENTITY_FIELD_NUMBER * hash + ENTITYMENTIONINDEX_FIELD_NUMBER;
-                    hash = TRUECASETEXT_FIELD_NUMBER * hash + getEntityMentionIndex();
+                    hash = 37 * hash + ENTITYMENTIONINDEX_FIELD_NUMBER;
+                    hash = 53 * hash + getEntityMentionIndex();
                 }
                 // Extension fields are folded in after all declared fields. Two tokens that differ
                 // only in extensions are then unlikely to collide.
@@ -256,7 +254,7 @@ namespace edu.calnelix.nlp.pipeline {
                 // Unknown fields kept from parsing are hashed last. Messages that differ only in
                 // unrecognized data get different hashes, matching equality, which also compares
                 // unknown fields.
-                hash = SPAN_FIELD_NUMBER * hash + unknownFields.hashCode();
+                hash = 29 * hash + unknownFields.hashCode();
                 // The cache is written without locking. Threads racing here compute and store the
                 // same value, provided the message is not modified in between.
                 memoizedHashCode = hash;
