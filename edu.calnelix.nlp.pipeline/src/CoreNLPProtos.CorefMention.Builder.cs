@@ -139,12 +139,12 @@ namespace edu.calnelix.nlp.pipeline
                     }
                     
                     [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)]
-                    internal Builder(CoreNLPProtos.jt unused) : this()
+                    internal Builder(CoreNLPProtos.ConstructorMarker unused) : this()
                     {
                     }
                     
                     [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)]
-                    internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, CoreNLPProtos.jt unused) : this(parent)
+                    internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, CoreNLPProtos.ConstructorMarker unused) : this(parent)
                     {
                     }
                     
@@ -176,7 +176,7 @@ namespace edu.calnelix.nlp.pipeline
                     
                     public CoreNLPProtos.CorefChain.CorefMention buildPartial()
                     {
-                        CoreNLPProtos.CorefChain.CorefMention result = new CoreNLPProtos.CorefChain.CorefMention(this, (CoreNLPProtos.jt)null);
+                        CoreNLPProtos.CorefChain.CorefMention result = new CoreNLPProtos.CorefChain.CorefMention(this, (CoreNLPProtos.ConstructorMarker)null);
                         int fromBitField0_ = this.bitField0_;
                         int toBitField0_ = 0;
                         if ((fromBitField0_ & 1) == 1)
@@ -389,17 +389,17 @@ namespace edu.calnelix.nlp.pipeline
                     [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
                     public static com.google.protobuf.Descriptors.Descriptor getDescriptor()
                     {
-                        return CoreNLPProtos.bmv();
+                        return CoreNLPProtos.getCorefMentionDescriptor();
                     }
                     
                     protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                     {
-                        return CoreNLPProtos.bmw().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention.Builder>.Value);
+                        return CoreNLPProtos.getCorefMentionFieldAccessorTable().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention.Builder>.Value);
                     }
                     
                     public override com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
                     {
-                        return CoreNLPProtos.bmv();
+                        return CoreNLPProtos.getCorefMentionDescriptor();
                     }
                     
                     public sealed override bool isInitialized()

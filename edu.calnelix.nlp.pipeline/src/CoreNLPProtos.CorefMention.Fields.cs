@@ -40,7 +40,7 @@ namespace edu.calnelix.nlp.pipeline
                 {
                 }
 
-                internal CorefMention(com.google.protobuf.GeneratedMessageV3.Builder builder, CoreNLPProtos.jt marker) : this(builder)
+                internal CorefMention(com.google.protobuf.GeneratedMessageV3.Builder builder, CoreNLPProtos.ConstructorMarker marker) : this(builder)
                 {
                 }
 
@@ -134,7 +134,7 @@ namespace edu.calnelix.nlp.pipeline
 
                 public CoreNLPProtos.CorefChain.CorefMention.Builder toBuilder()
                 {
-                    return this == CoreNLPProtos.CorefChain.CorefMention.DEFAULT_INSTANCE ? new CoreNLPProtos.CorefChain.CorefMention.Builder((CoreNLPProtos.jt)null) : new CoreNLPProtos.CorefChain.CorefMention.Builder((CoreNLPProtos.jt)null).mergeFrom(this);
+                    return this == CoreNLPProtos.CorefChain.CorefMention.DEFAULT_INSTANCE ? new CoreNLPProtos.CorefChain.CorefMention.Builder((CoreNLPProtos.ConstructorMarker)null) : new CoreNLPProtos.CorefChain.CorefMention.Builder((CoreNLPProtos.ConstructorMarker)null).mergeFrom(this);
                 }
 
                 public CoreNLPProtos.CorefChain.CorefMention getDefaultInstanceForType()
@@ -525,7 +525,7 @@ namespace edu.calnelix.nlp.pipeline
                         return this.memoizedHashCode;
                     }
                     int hash = 41;
-                    hash = 19 * hash + java.lang.Object.instancehelper_hashCode(CoreNLPProtos.bmv());
+                    hash = 19 * hash + java.lang.Object.instancehelper_hashCode(CoreNLPProtos.getCorefMentionDescriptor());
                     if (this.hasMentionID())
                     {
                         hash = 37 * hash + 1;
@@ -583,7 +583,7 @@ namespace edu.calnelix.nlp.pipeline
 
                 protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return CoreNLPProtos.bmw().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention.Builder>.Value);
+                    return CoreNLPProtos.getCorefMentionFieldAccessorTable().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention.Builder>.Value);
                 }
 
                 private sealed class CorefMentionParser : com.google.protobuf.AbstractParser

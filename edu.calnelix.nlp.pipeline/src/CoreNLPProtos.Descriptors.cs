@@ -54,22 +54,22 @@ namespace edu.calnelix.nlp.pipeline
             return new com.google.protobuf.GeneratedMessageV3.FieldAccessorTable(descriptor);
         }
 
-        // The accessors the message classes call by their compiled names.
-        internal static com.google.protobuf.Descriptors.Descriptor bmv() { return internal_static_edu_calnelix_nlp_pipeline_CorefChain_CorefMention_descriptor; }
-        internal static com.google.protobuf.GeneratedMessageV3.FieldAccessorTable bmw() { return internal_static_edu_calnelix_nlp_pipeline_CorefChain_CorefMention_fieldAccessorTable; }
-        internal static com.google.protobuf.Descriptors.Descriptor bnf() { return internal_static_edu_calnelix_nlp_pipeline_Timex_descriptor; }
-        internal static com.google.protobuf.GeneratedMessageV3.FieldAccessorTable bng() { return internal_static_edu_calnelix_nlp_pipeline_Timex_fieldAccessorTable; }
-        internal static com.google.protobuf.Descriptors.Descriptor bnn() { return internal_static_edu_calnelix_nlp_pipeline_Polarity_descriptor; }
-        internal static com.google.protobuf.GeneratedMessageV3.FieldAccessorTable bno() { return internal_static_edu_calnelix_nlp_pipeline_Polarity_fieldAccessorTable; }
+        // Accessors some message classes read their descriptor and field accessor table through.
+        internal static com.google.protobuf.Descriptors.Descriptor getCorefMentionDescriptor() { return internal_static_edu_calnelix_nlp_pipeline_CorefChain_CorefMention_descriptor; }
+        internal static com.google.protobuf.GeneratedMessageV3.FieldAccessorTable getCorefMentionFieldAccessorTable() { return internal_static_edu_calnelix_nlp_pipeline_CorefChain_CorefMention_fieldAccessorTable; }
+        internal static com.google.protobuf.Descriptors.Descriptor getTimexDescriptor() { return internal_static_edu_calnelix_nlp_pipeline_Timex_descriptor; }
+        internal static com.google.protobuf.GeneratedMessageV3.FieldAccessorTable getTimexFieldAccessorTable() { return internal_static_edu_calnelix_nlp_pipeline_Timex_fieldAccessorTable; }
+        internal static com.google.protobuf.Descriptors.Descriptor getPolarityDescriptor() { return internal_static_edu_calnelix_nlp_pipeline_Polarity_descriptor; }
+        internal static com.google.protobuf.GeneratedMessageV3.FieldAccessorTable getPolarityFieldAccessorTable() { return internal_static_edu_calnelix_nlp_pipeline_Polarity_fieldAccessorTable; }
         internal static com.google.protobuf.Descriptors.Descriptor getQuoteDescriptor() { return internal_static_edu_calnelix_nlp_pipeline_Quote_descriptor; }
         internal static com.google.protobuf.GeneratedMessageV3.FieldAccessorTable getQuoteFieldAccessorTable() { return internal_static_edu_calnelix_nlp_pipeline_Quote_fieldAccessorTable; }
         internal static com.google.protobuf.Descriptors.Descriptor getMapStringStringDescriptor() { return internal_static_edu_calnelix_nlp_pipeline_MapStringString_descriptor; }
         internal static com.google.protobuf.GeneratedMessageV3.FieldAccessorTable getMapStringStringFieldAccessorTable() { return internal_static_edu_calnelix_nlp_pipeline_MapStringString_fieldAccessorTable; }
 
         /// <summary>Selects the synthetic constructors the outer class calls.</summary>
-        internal sealed class jt
+        internal sealed class ConstructorMarker
         {
-            private jt() { }
+            private ConstructorMarker() { }
         }
 
         /// <summary>Selects Token's synthetic parsing constructor.</summary>

@@ -91,7 +91,7 @@ namespace edu.calnelix.nlp.pipeline
 				[LineNumberTable(50697)]
 				[Modifiers(Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal Builder(edu.calnelix.nlp.pipeline.CoreNLPProtos.jt marker)
+				internal Builder(edu.calnelix.nlp.pipeline.CoreNLPProtos.ConstructorMarker marker)
 					: this()
 				{
 				}
@@ -99,7 +99,7 @@ namespace edu.calnelix.nlp.pipeline
 				[Modifiers(Modifiers.Synthetic)]
 				[LineNumberTable(50697)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent, edu.calnelix.nlp.pipeline.CoreNLPProtos.jt marker)
+				internal Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent, edu.calnelix.nlp.pipeline.CoreNLPProtos.ConstructorMarker marker)
 					: this(parent)
 				{
 				}
@@ -113,7 +113,7 @@ namespace edu.calnelix.nlp.pipeline
 					// entailment, 8 negation, 16 alternation, 32 cover, 64 independence. For
 					// example, a builder with only equivalence and cover set has mask 1 | 32 = 33,
 					// and the message gets 33.
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity result = new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity(this, (edu.calnelix.nlp.pipeline.CoreNLPProtos.jt)null);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity result = new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity(this, (edu.calnelix.nlp.pipeline.CoreNLPProtos.ConstructorMarker)null);
 					int from_bitField0_ = bitField0_;
 					int to_bitField0_ = 0;
 					if ((from_bitField0_ & 1) == 1)
@@ -511,7 +511,7 @@ namespace edu.calnelix.nlp.pipeline
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public static global::com.google.protobuf.Descriptors.Descriptor getDescriptor()
 				{
-					return edu.calnelix.nlp.pipeline.CoreNLPProtos.bnn();
+					return edu.calnelix.nlp.pipeline.CoreNLPProtos.getPolarityDescriptor();
 				}
 
 				[LineNumberTable(new byte[] { 208, 197, 162, 111 })]
@@ -521,14 +521,14 @@ namespace edu.calnelix.nlp.pipeline
 					// The accessor table is filled in lazily the first time it is asked for, and
 					// later calls reuse it. Reflective calls such as setField and clearField go
 					// through this table.
-					return edu.calnelix.nlp.pipeline.CoreNLPProtos.bno().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity>.Value, ikvm.@internal.ClassLiteral<edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder>.Value);
+					return edu.calnelix.nlp.pipeline.CoreNLPProtos.getPolarityFieldAccessorTable().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity>.Value, ikvm.@internal.ClassLiteral<edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder>.Value);
 				}
 
 				[LineNumberTable(50749)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override global::com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
 				{
-					return edu.calnelix.nlp.pipeline.CoreNLPProtos.bnn();
+					return edu.calnelix.nlp.pipeline.CoreNLPProtos.getPolarityDescriptor();
 				}
 
 				// All seven relations are required. A message counts as complete only when every

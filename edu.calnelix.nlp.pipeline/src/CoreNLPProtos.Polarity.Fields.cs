@@ -31,7 +31,7 @@ namespace edu.calnelix.nlp.pipeline
             {
             }
 
-            internal Polarity(com.google.protobuf.GeneratedMessageV3.Builder builder, CoreNLPProtos.jt marker) : this(builder)
+            internal Polarity(com.google.protobuf.GeneratedMessageV3.Builder builder, CoreNLPProtos.ConstructorMarker marker) : this(builder)
             {
             }
 
@@ -130,7 +130,7 @@ namespace edu.calnelix.nlp.pipeline
 
             public CoreNLPProtos.Polarity.Builder toBuilder()
             {
-                return this == CoreNLPProtos.Polarity.DEFAULT_INSTANCE ? new CoreNLPProtos.Polarity.Builder((CoreNLPProtos.jt)null) : new CoreNLPProtos.Polarity.Builder((CoreNLPProtos.jt)null).mergeFrom(this);
+                return this == CoreNLPProtos.Polarity.DEFAULT_INSTANCE ? new CoreNLPProtos.Polarity.Builder((CoreNLPProtos.ConstructorMarker)null) : new CoreNLPProtos.Polarity.Builder((CoreNLPProtos.ConstructorMarker)null).mergeFrom(this);
             }
 
             public CoreNLPProtos.Polarity getDefaultInstanceForType()
@@ -442,7 +442,7 @@ namespace edu.calnelix.nlp.pipeline
                     return this.memoizedHashCode;
                 }
                 int hash = 41;
-                hash = 19 * hash + java.lang.Object.instancehelper_hashCode(CoreNLPProtos.bnn());
+                hash = 19 * hash + java.lang.Object.instancehelper_hashCode(CoreNLPProtos.getPolarityDescriptor());
                 if (this.hasProjectEquivalence())
                 {
                     hash = 37 * hash + 1;
@@ -485,7 +485,7 @@ namespace edu.calnelix.nlp.pipeline
 
             protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
             {
-                return CoreNLPProtos.bno().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.Polarity>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.Polarity.Builder>.Value);
+                return CoreNLPProtos.getPolarityFieldAccessorTable().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.Polarity>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.Polarity.Builder>.Value);
             }
 
             internal sealed partial class kk

@@ -397,7 +397,7 @@ namespace edu.calnelix.nlp.pipeline
             {
                 public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return new CoreNLPProtos.Quote(input, extensionRegistry, (CoreNLPProtos.jt)null);
+                    return new CoreNLPProtos.Quote(input, extensionRegistry, (CoreNLPProtos.ConstructorMarker)null);
                 }
             }
 
@@ -532,7 +532,7 @@ namespace edu.calnelix.nlp.pipeline
 
                 public CoreNLPProtos.Quote buildPartial()
                 {
-                    CoreNLPProtos.Quote result = new CoreNLPProtos.Quote(this, (CoreNLPProtos.jt)null);
+                    CoreNLPProtos.Quote result = new CoreNLPProtos.Quote(this, (CoreNLPProtos.ConstructorMarker)null);
                     CoreNLPProtos.Quote.assignText(result, this.text_);
                     CoreNLPProtos.Quote.assignBegin(result, this.begin_);
                     CoreNLPProtos.Quote.assignEnd(result, this.end_);

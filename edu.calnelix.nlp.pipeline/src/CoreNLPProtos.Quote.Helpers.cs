@@ -22,7 +22,7 @@ namespace edu.calnelix.nlp.pipeline {
       }
       
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)][global::IKVM.Attributes.LineNumberTable(26018)]
-      internal Quote(global::com.google.protobuf.GeneratedMessageV3.Builder builder, CoreNLPProtos.jt marker)
+      internal Quote(global::com.google.protobuf.GeneratedMessageV3.Builder builder, CoreNLPProtos.ConstructorMarker marker)
         : this(builder)
       {
       }
@@ -337,7 +337,7 @@ namespace edu.calnelix.nlp.pipeline {
       }
       
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][global::IKVM.Attributes.Throws(new string[] { "com.google.protobuf.InvalidProtocolBufferException" })][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)][global::IKVM.Attributes.LineNumberTable(26018)]
-      internal Quote(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry, CoreNLPProtos.jt marker)
+      internal Quote(global::com.google.protobuf.CodedInputStream input, global::com.google.protobuf.ExtensionRegistryLite extensionRegistry, CoreNLPProtos.ConstructorMarker marker)
         : this(input, extensionRegistry)
       {
       }
@@ -629,14 +629,14 @@ namespace edu.calnelix.nlp.pipeline {
         // The marker parameter only selects this overload, so it behaves exactly like the private
         // no-argument constructor.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)][global::IKVM.Attributes.LineNumberTable(27258)]
-        internal Builder(CoreNLPProtos.jt marker)
+        internal Builder(CoreNLPProtos.ConstructorMarker marker)
           : this()
         {
         }
         
         // This has the same marker overload pattern, forwarding to the parent constructor.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)][global::IKVM.Attributes.LineNumberTable(27258)]
-        internal Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent, CoreNLPProtos.jt marker)
+        internal Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent, CoreNLPProtos.ConstructorMarker marker)
           : this(parent)
         {
         }

@@ -68,7 +68,7 @@ namespace edu.calnelix.nlp.pipeline
                 {
                 }
 
-                internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, CoreNLPProtos.jt marker)
+                internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, CoreNLPProtos.ConstructorMarker marker)
                     : base(parent)
                 {
                 }
@@ -145,7 +145,7 @@ namespace edu.calnelix.nlp.pipeline
 
                 protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return CoreNLPProtos.bng().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex.Builder>.Value);
+                    return CoreNLPProtos.getTimexFieldAccessorTable().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex.Builder>.Value);
                 }
             }
         }

@@ -702,7 +702,7 @@ namespace edu.calnelix.nlp.pipeline
             [LineNumberTable(43974)]
             public static com.google.protobuf.Descriptors.Descriptor getDescriptor()
             {
-                return CoreNLPProtos.bnf();
+                return CoreNLPProtos.getTimexDescriptor();
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -755,7 +755,7 @@ namespace edu.calnelix.nlp.pipeline
             })]
             protected override GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
             {
-                return CoreNLPProtos.bng().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex.Builder>.Value);
+                return CoreNLPProtos.getTimexFieldAccessorTable().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex.Builder>.Value);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -46,7 +46,7 @@ namespace edu.calnelix.nlp.pipeline
                 }
             }
 
-            internal Section(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry, CoreNLPProtos.jt marker) : this(input, extensionRegistry)
+            internal Section(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry, CoreNLPProtos.ConstructorMarker marker) : this(input, extensionRegistry)
             {
             }
 
