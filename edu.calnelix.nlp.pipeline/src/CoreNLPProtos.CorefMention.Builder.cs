@@ -39,7 +39,7 @@ namespace edu.calnelix.nlp.pipeline
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return CoreNLPProtos.CorefChain.CorefMention.hsi;
+                        return CoreNLPProtos.CorefChain.CorefMention.parserInstance;
                     }
                 }
                 
@@ -354,7 +354,7 @@ namespace edu.calnelix.nlp.pipeline
                         CoreNLPProtos.CorefChain.CorefMention mention = null;
                         try
                         {
-                            mention = (CoreNLPProtos.CorefChain.CorefMention)CoreNLPProtos.CorefChain.CorefMention.hsi.parsePartialFrom(input, extensionRegistry);
+                            mention = (CoreNLPProtos.CorefChain.CorefMention)CoreNLPProtos.CorefChain.CorefMention.parserInstance.parsePartialFrom(input, extensionRegistry);
                         }
                         catch (com.google.protobuf.InvalidProtocolBufferException e)
                         {

@@ -14,7 +14,7 @@ namespace edu.calnelix.nlp.pipeline
             {
                 private static readonly CoreNLPProtos.CorefChain.CorefMention DEFAULT_INSTANCE = new CoreNLPProtos.CorefChain.CorefMention();
 
-                private static readonly com.google.protobuf.Parser hsi = new CoreNLPProtos.CorefChain.CorefMention.CorefMentionParser();
+                private static readonly com.google.protobuf.Parser parserInstance = new CoreNLPProtos.CorefChain.CorefMention.CorefMentionParser();
 
                 private int bitField0_;
                 private int mentionID_;

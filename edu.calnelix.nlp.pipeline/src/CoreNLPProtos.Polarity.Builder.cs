@@ -11,7 +11,7 @@ namespace edu.calnelix.nlp.pipeline
 	{
 		public sealed partial class Polarity : global::com.google.protobuf.GeneratedMessageV3, edu.calnelix.nlp.pipeline.CoreNLPProtos.PolarityOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
-			internal sealed partial class kk : global::com.google.protobuf.AbstractParser
+			internal sealed partial class PolarityParser : global::com.google.protobuf.AbstractParser
 			{
 			}
 
@@ -461,7 +461,7 @@ namespace edu.calnelix.nlp.pipeline
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity parsedMessage = null;
 					try
 					{
-						parsedMessage = (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity)edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hff.parsePartialFrom(input, extensionRegistry);
+						parsedMessage = (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity)edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.parserInstance.parsePartialFrom(input, extensionRegistry);
 					}
 					catch (global::com.google.protobuf.InvalidProtocolBufferException e)
 					{

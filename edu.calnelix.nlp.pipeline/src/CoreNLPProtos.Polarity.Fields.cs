@@ -11,7 +11,7 @@ namespace edu.calnelix.nlp.pipeline
         {
             private static readonly CoreNLPProtos.Polarity DEFAULT_INSTANCE = new CoreNLPProtos.Polarity();
 
-            internal static readonly com.google.protobuf.Parser hff = new CoreNLPProtos.Polarity.kk();
+            internal static readonly com.google.protobuf.Parser parserInstance = new CoreNLPProtos.Polarity.PolarityParser();
 
             private int bitField0_;
             private int projectEquivalence_;
@@ -109,7 +109,7 @@ namespace edu.calnelix.nlp.pipeline
             {
                 get
                 {
-                    return CoreNLPProtos.Polarity.hff;
+                    return CoreNLPProtos.Polarity.parserInstance;
                 }
             }
 
@@ -488,7 +488,7 @@ namespace edu.calnelix.nlp.pipeline
                 return CoreNLPProtos.getPolarityFieldAccessorTable().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.Polarity>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.Polarity.Builder>.Value);
             }
 
-            internal sealed partial class kk
+            internal sealed partial class PolarityParser
             {
                 public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {

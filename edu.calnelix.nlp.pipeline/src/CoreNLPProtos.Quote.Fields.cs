@@ -11,7 +11,7 @@ namespace edu.calnelix.nlp.pipeline
         {
             private static CoreNLPProtos.Quote DEFAULT_INSTANCE;
 
-            private static com.google.protobuf.Parser hfr;
+            private static com.google.protobuf.Parser parserInstance;
 
             private int bitField0_;
             private object text_;
@@ -393,7 +393,7 @@ namespace edu.calnelix.nlp.pipeline
                 return hash;
             }
 
-            internal sealed class kl : com.google.protobuf.AbstractParser
+            internal sealed class QuoteParser : com.google.protobuf.AbstractParser
             {
                 public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {

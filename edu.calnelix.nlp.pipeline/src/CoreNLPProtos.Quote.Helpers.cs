@@ -350,14 +350,14 @@ namespace edu.calnelix.nlp.pipeline {
           // parser is first used.
           global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.DEFAULT_INSTANCE = new global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote();
           // The PARSER property returns this one shared instance every time.
-          global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.hfr = new global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.kl();
+          global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.parserInstance = new global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.QuoteParser();
       }
       
       [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
       public static com.google.protobuf.Parser PARSER {
         [global::IKVM.Attributes.HideFromJava]
         get {
-          return CoreNLPProtos.Quote.hfr;
+          return CoreNLPProtos.Quote.parserInstance;
         }
       }
       

@@ -10,7 +10,7 @@ namespace edu.calnelix.nlp.pipeline
         {
             private static readonly CoreNLPProtos.Timex DEFAULT_INSTANCE = new CoreNLPProtos.Timex();
 
-            private static readonly com.google.protobuf.Parser hnw = new CoreNLPProtos.Timex.TimexParser();
+            private static readonly com.google.protobuf.Parser parserInstance = new CoreNLPProtos.Timex.TimexParser();
 
             private int bitField0_;
             private object value_;
@@ -26,7 +26,7 @@ namespace edu.calnelix.nlp.pipeline
             {
                 get
                 {
-                    return CoreNLPProtos.Timex.hnw;
+                    return CoreNLPProtos.Timex.parserInstance;
                 }
             }
 

@@ -10,7 +10,7 @@ namespace edu.calnelix.nlp.pipeline
         {
             private static readonly CoreNLPProtos.Section DEFAULT_INSTANCE = new CoreNLPProtos.Section();
 
-            private static readonly com.google.protobuf.Parser PARSER = new CoreNLPProtos.Section.ko();
+            private static readonly com.google.protobuf.Parser PARSER = new CoreNLPProtos.Section.SectionParser();
 
             private Section()
             {

@@ -64,15 +64,15 @@ namespace edu.calnelix.nlp.pipeline {
 			[global::IKVM.Attributes.EnclosingMethod(null, null, null)]
 			[global::System.Runtime.CompilerServices.SpecialName]
 			[global::IKVM.Attributes.SignatureAttribute("Lcom/google/protobuf/AbstractParser<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Section;>;")]
-			internal sealed class ko : global::com.google.protobuf.AbstractParser {
+			internal sealed class SectionParser : global::com.google.protobuf.AbstractParser {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void hun() {
+				public static void triggerClassInitializer() {
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(61251)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal ko() {
+				internal SectionParser() {
 				}
 				
 				[global::IKVM.Attributes.Throws(new string[] {
@@ -86,7 +86,7 @@ namespace edu.calnelix.nlp.pipeline {
 				}
 				
 				[global::IKVM.Attributes.HideFromJava]
-				static ko() {
+				static SectionParser() {
 					global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::com.google.protobuf.AbstractParser).TypeHandle);
 				}
 			}
