@@ -92,25 +92,25 @@ namespace edu.calnelix.nlp.pipeline
                         if (other.hasMentionType())
                         {
                             this.bitField0_ |= 2;
-                            this.mentionType_ = CoreNLPProtos.CorefChain.CorefMention.hsw(other);
+                            this.mentionType_ = CoreNLPProtos.CorefChain.CorefMention.mentionTypeOf(other);
                             this.onChanged();
                         }
                         if (other.hasNumber())
                         {
                             this.bitField0_ |= 4;
-                            this.number_ = CoreNLPProtos.CorefChain.CorefMention.hsx(other);
+                            this.number_ = CoreNLPProtos.CorefChain.CorefMention.numberOf(other);
                             this.onChanged();
                         }
                         if (other.hasGender())
                         {
                             this.bitField0_ |= 8;
-                            this.gender_ = CoreNLPProtos.CorefChain.CorefMention.hsy(other);
+                            this.gender_ = CoreNLPProtos.CorefChain.CorefMention.genderOf(other);
                             this.onChanged();
                         }
                         if (other.hasAnimacy())
                         {
                             this.bitField0_ |= 16;
-                            this.animacy_ = CoreNLPProtos.CorefChain.CorefMention.hsz(other);
+                            this.animacy_ = CoreNLPProtos.CorefChain.CorefMention.animacyOf(other);
                             this.onChanged();
                         }
                         if (other.hasBeginIndex())
@@ -133,7 +133,7 @@ namespace edu.calnelix.nlp.pipeline
                         {
                             this.setPosition(other.getPosition());
                         }
-                        this.mergeUnknownFields(CoreNLPProtos.CorefChain.CorefMention.hta(other));
+                        this.mergeUnknownFields(CoreNLPProtos.CorefChain.CorefMention.unknownFieldsOf(other));
                         this.onChanged();
                         return this;
                     }
@@ -169,7 +169,7 @@ namespace edu.calnelix.nlp.pipeline
                     
                     private void maybeForceBuilderInitialization()
                     {
-                        if (CoreNLPProtos.CorefChain.CorefMention.hsk())
+                        if (CoreNLPProtos.CorefChain.CorefMention.isAlwaysUseFieldBuilders())
                         {
                         }
                     }
@@ -183,53 +183,53 @@ namespace edu.calnelix.nlp.pipeline
                         {
                             toBitField0_ |= 1;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsl(result, this.mentionID_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignMentionID(result, this.mentionID_);
                         if ((fromBitField0_ & 2) == 2)
                         {
                             toBitField0_ |= 2;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsm(result, this.mentionType_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignMentionType(result, this.mentionType_);
                         if ((fromBitField0_ & 4) == 4)
                         {
                             toBitField0_ |= 4;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsn(result, this.number_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignNumber(result, this.number_);
                         if ((fromBitField0_ & 8) == 8)
                         {
                             toBitField0_ |= 8;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hso(result, this.gender_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignGender(result, this.gender_);
                         if ((fromBitField0_ & 16) == 16)
                         {
                             toBitField0_ |= 16;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsp(result, this.animacy_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignAnimacy(result, this.animacy_);
                         if ((fromBitField0_ & 32) == 32)
                         {
                             toBitField0_ |= 32;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsq(result, this.beginIndex_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignBeginIndex(result, this.beginIndex_);
                         if ((fromBitField0_ & 64) == 64)
                         {
                             toBitField0_ |= 64;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsr(result, this.endIndex_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignEndIndex(result, this.endIndex_);
                         if ((fromBitField0_ & 128) == 128)
                         {
                             toBitField0_ |= 128;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hss(result, this.headIndex_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignHeadIndex(result, this.headIndex_);
                         if ((fromBitField0_ & 256) == 256)
                         {
                             toBitField0_ |= 256;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hst(result, this.sentenceIndex_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignSentenceIndex(result, this.sentenceIndex_);
                         if ((fromBitField0_ & 512) == 512)
                         {
                             toBitField0_ |= 512;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsu(result, this.position_);
-                        CoreNLPProtos.CorefChain.CorefMention.hsv(result, toBitField0_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignPosition(result, this.position_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignBitField0(result, toBitField0_);
                         this.onBuilt();
                         return result;
                     }

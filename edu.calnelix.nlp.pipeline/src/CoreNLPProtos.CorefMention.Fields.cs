@@ -142,98 +142,98 @@ namespace edu.calnelix.nlp.pipeline
                     return CoreNLPProtos.CorefChain.CorefMention.DEFAULT_INSTANCE;
                 }
 
-                internal static bool hsk()
+                internal static bool isAlwaysUseFieldBuilders()
                 {
                     return com.google.protobuf.GeneratedMessageV3.alwaysUseFieldBuilders;
                 }
 
-                internal static int hsl(CoreNLPProtos.CorefChain.CorefMention mention, int value)
+                internal static int assignMentionID(CoreNLPProtos.CorefChain.CorefMention mention, int value)
                 {
                     mention.mentionID_ = value;
                     return value;
                 }
 
-                internal static object hsm(CoreNLPProtos.CorefChain.CorefMention mention, object value)
+                internal static object assignMentionType(CoreNLPProtos.CorefChain.CorefMention mention, object value)
                 {
                     mention.mentionType_ = value;
                     return value;
                 }
 
-                internal static object hsn(CoreNLPProtos.CorefChain.CorefMention mention, object value)
+                internal static object assignNumber(CoreNLPProtos.CorefChain.CorefMention mention, object value)
                 {
                     mention.number_ = value;
                     return value;
                 }
 
-                internal static object hso(CoreNLPProtos.CorefChain.CorefMention mention, object value)
+                internal static object assignGender(CoreNLPProtos.CorefChain.CorefMention mention, object value)
                 {
                     mention.gender_ = value;
                     return value;
                 }
 
-                internal static object hsp(CoreNLPProtos.CorefChain.CorefMention mention, object value)
+                internal static object assignAnimacy(CoreNLPProtos.CorefChain.CorefMention mention, object value)
                 {
                     mention.animacy_ = value;
                     return value;
                 }
 
-                internal static int hsq(CoreNLPProtos.CorefChain.CorefMention mention, int value)
+                internal static int assignBeginIndex(CoreNLPProtos.CorefChain.CorefMention mention, int value)
                 {
                     mention.beginIndex_ = value;
                     return value;
                 }
 
-                internal static int hsr(CoreNLPProtos.CorefChain.CorefMention mention, int value)
+                internal static int assignEndIndex(CoreNLPProtos.CorefChain.CorefMention mention, int value)
                 {
                     mention.endIndex_ = value;
                     return value;
                 }
 
-                internal static int hss(CoreNLPProtos.CorefChain.CorefMention mention, int value)
+                internal static int assignHeadIndex(CoreNLPProtos.CorefChain.CorefMention mention, int value)
                 {
                     mention.headIndex_ = value;
                     return value;
                 }
 
-                internal static int hst(CoreNLPProtos.CorefChain.CorefMention mention, int value)
+                internal static int assignSentenceIndex(CoreNLPProtos.CorefChain.CorefMention mention, int value)
                 {
                     mention.sentenceIndex_ = value;
                     return value;
                 }
 
-                internal static int hsu(CoreNLPProtos.CorefChain.CorefMention mention, int value)
+                internal static int assignPosition(CoreNLPProtos.CorefChain.CorefMention mention, int value)
                 {
                     mention.position_ = value;
                     return value;
                 }
 
-                internal static int hsv(CoreNLPProtos.CorefChain.CorefMention mention, int value)
+                internal static int assignBitField0(CoreNLPProtos.CorefChain.CorefMention mention, int value)
                 {
                     mention.bitField0_ = value;
                     return value;
                 }
 
-                internal static object hsw(CoreNLPProtos.CorefChain.CorefMention mention)
+                internal static object mentionTypeOf(CoreNLPProtos.CorefChain.CorefMention mention)
                 {
                     return mention.mentionType_;
                 }
 
-                internal static object hsx(CoreNLPProtos.CorefChain.CorefMention mention)
+                internal static object numberOf(CoreNLPProtos.CorefChain.CorefMention mention)
                 {
                     return mention.number_;
                 }
 
-                internal static object hsy(CoreNLPProtos.CorefChain.CorefMention mention)
+                internal static object genderOf(CoreNLPProtos.CorefChain.CorefMention mention)
                 {
                     return mention.gender_;
                 }
 
-                internal static object hsz(CoreNLPProtos.CorefChain.CorefMention mention)
+                internal static object animacyOf(CoreNLPProtos.CorefChain.CorefMention mention)
                 {
                     return mention.animacy_;
                 }
 
-                internal static com.google.protobuf.UnknownFieldSet hta(CoreNLPProtos.CorefChain.CorefMention mention)
+                internal static com.google.protobuf.UnknownFieldSet unknownFieldsOf(CoreNLPProtos.CorefChain.CorefMention mention)
                 {
                     return mention.unknownFields;
                 }

@@ -114,7 +114,7 @@ namespace edu.calnelix.nlp.pipeline
 
             /// <summary>What a number that names no relation reads as: the relation numbered 0, which is
             /// also what an unset field holds.</summary>
-            internal static readonly NaturalLogicRelation hdv = EQUIVALENCE;
+            internal static readonly NaturalLogicRelation defaultValue = EQUIVALENCE;
 
             private static readonly NaturalLogicRelation[] byNumber = { EQUIVALENCE, FORWARD_ENTAILMENT, REVERSE_ENTAILMENT, NEGATION, ALTERNATION, COVER, INDEPENDENCE };
 

@@ -83,7 +83,7 @@ namespace edu.calnelix.nlp.pipeline
 					// Unknown fields are merged after the known ones, and onChanged runs once at
 					// the end, not once per field. Each setter above has already called onChanged
 					// as well.
-					this.mergeUnknownFields(edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfq(other));
+					this.mergeUnknownFields(edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.unknownFieldsOf(other));
 					base.onChanged();
 					return this;
 				}
@@ -123,40 +123,40 @@ namespace edu.calnelix.nlp.pipeline
 					// Each stored number is passed on whether or not its bit is set. An unset
 					// field passes 0, and only the mask tells the message whether the field was
 					// present.
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfi(result, projectEquivalence_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectEquivalence(result, projectEquivalence_);
 					if ((from_bitField0_ & 2) == 2)
 					{
 						to_bitField0_ |= 2;
 					}
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfj(result, projectForwardEntailment_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectForwardEntailment(result, projectForwardEntailment_);
 					if ((from_bitField0_ & 4) == 4)
 					{
 						to_bitField0_ |= 4;
 					}
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfk(result, projectReverseEntailment_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectReverseEntailment(result, projectReverseEntailment_);
 					if ((from_bitField0_ & 8) == 8)
 					{
 						to_bitField0_ |= 8;
 					}
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfl(result, projectNegation_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectNegation(result, projectNegation_);
 					if ((from_bitField0_ & 0x10) == 16)
 					{
 						to_bitField0_ |= 0x10;
 					}
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfm(result, projectAlternation_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectAlternation(result, projectAlternation_);
 					if ((from_bitField0_ & 0x20) == 32)
 					{
 						to_bitField0_ |= 0x20;
 					}
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfn(result, projectCover_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectCover(result, projectCover_);
 					if ((from_bitField0_ & 0x40) == 64)
 					{
 						to_bitField0_ |= 0x40;
 					}
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfo(result, projectIndependence_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectIndependence(result, projectIndependence_);
 					// The mask is handed over only after all seven values, so the message gets
 					// every value and the presence bits before onBuilt runs.
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfp(result, to_bitField0_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignBitField0(result, to_bitField0_);
 					base.onBuilt();
 					return result;
 				}
@@ -214,7 +214,7 @@ namespace edu.calnelix.nlp.pipeline
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void maybeForceBuilderInitialization()
 				{
-					if (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfh())
+					if (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.isAlwaysUseFieldBuilders())
 					{
 					}
 				}
@@ -575,10 +575,10 @@ namespace edu.calnelix.nlp.pipeline
 				{
 					// valueOf returns null for a stored number that matches no enum constant, for
 					// example a number parsed from a newer schema. The getter then falls back to
-					// the constant hdv and never returns null. A field that was never set stores 0
-					// and goes through the same lookup.
+					// defaultValue and never returns null. A field that was never set stores 0 and
+					// goes through the same lookup.
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation result = edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.valueOf(projectEquivalence_);
-					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.hdv;
+					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.defaultValue;
 				}
 
 				[LineNumberTable(new byte[] { 208, 198, 136, 111, 103, 102 })]
@@ -598,7 +598,7 @@ namespace edu.calnelix.nlp.pipeline
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation getProjectForwardEntailment()
 				{
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation result = edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.valueOf(projectForwardEntailment_);
-					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.hdv;
+					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.defaultValue;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -617,7 +617,7 @@ namespace edu.calnelix.nlp.pipeline
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation getProjectReverseEntailment()
 				{
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation result = edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.valueOf(projectReverseEntailment_);
-					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.hdv;
+					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.defaultValue;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -636,7 +636,7 @@ namespace edu.calnelix.nlp.pipeline
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation getProjectNegation()
 				{
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation result = edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.valueOf(projectNegation_);
-					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.hdv;
+					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.defaultValue;
 				}
 
 				[LineNumberTable(new byte[] { 208, 198, 244, 111, 103, 102 })]
@@ -655,7 +655,7 @@ namespace edu.calnelix.nlp.pipeline
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation getProjectAlternation()
 				{
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation result = edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.valueOf(projectAlternation_);
-					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.hdv;
+					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.defaultValue;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -674,7 +674,7 @@ namespace edu.calnelix.nlp.pipeline
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation getProjectCover()
 				{
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation result = edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.valueOf(projectCover_);
-					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.hdv;
+					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.defaultValue;
 				}
 			}
 		}

@@ -138,60 +138,60 @@ namespace edu.calnelix.nlp.pipeline
                 return CoreNLPProtos.Polarity.DEFAULT_INSTANCE;
             }
 
-            internal static bool hfh()
+            internal static bool isAlwaysUseFieldBuilders()
             {
                 return com.google.protobuf.GeneratedMessageV3.alwaysUseFieldBuilders;
             }
 
-            internal static int hfi(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectEquivalence(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectEquivalence_ = value;
                 return value;
             }
 
-            internal static int hfj(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectForwardEntailment(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectForwardEntailment_ = value;
                 return value;
             }
 
-            internal static int hfk(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectReverseEntailment(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectReverseEntailment_ = value;
                 return value;
             }
 
-            internal static int hfl(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectNegation(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectNegation_ = value;
                 return value;
             }
 
-            internal static int hfm(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectAlternation(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectAlternation_ = value;
                 return value;
             }
 
-            internal static int hfn(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectCover(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectCover_ = value;
                 return value;
             }
 
-            internal static int hfo(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectIndependence(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectIndependence_ = value;
                 return value;
             }
 
-            internal static int hfp(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignBitField0(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.bitField0_ = value;
                 return value;
             }
 
-            internal static com.google.protobuf.UnknownFieldSet hfq(CoreNLPProtos.Polarity polarity)
+            internal static com.google.protobuf.UnknownFieldSet unknownFieldsOf(CoreNLPProtos.Polarity polarity)
             {
                 return polarity.unknownFields;
             }
@@ -204,7 +204,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectEquivalence()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectEquivalence_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             public bool hasProjectForwardEntailment()
@@ -215,7 +215,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectForwardEntailment()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectForwardEntailment_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             public bool hasProjectReverseEntailment()
@@ -226,7 +226,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectReverseEntailment()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectReverseEntailment_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             public bool hasProjectNegation()
@@ -237,7 +237,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectNegation()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectNegation_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             public bool hasProjectAlternation()
@@ -248,7 +248,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectAlternation()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectAlternation_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             public bool hasProjectCover()
@@ -259,7 +259,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectCover()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectCover_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             public bool hasProjectIndependence()
@@ -270,7 +270,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectIndependence()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectIndependence_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             /// <summary>
