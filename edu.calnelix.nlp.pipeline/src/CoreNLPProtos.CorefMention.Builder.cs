@@ -451,9 +451,9 @@ namespace edu.calnelix.nlp.pipeline
                         object value = this.mentionType_;
                         if (value is string)
                         {
-                            global::com.google.protobuf.ByteString b = global::com.google.protobuf.ByteString.copyFromUtf8((string)value);
-                            this.mentionType_ = b;
-                            return b;
+                            global::com.google.protobuf.ByteString bytes = global::com.google.protobuf.ByteString.copyFromUtf8((string)value);
+                            this.mentionType_ = bytes;
+                            return bytes;
                         }
                         return (global::com.google.protobuf.ByteString)value;
                     }
@@ -516,9 +516,9 @@ namespace edu.calnelix.nlp.pipeline
                         object value = this.number_;
                         if (value is string)
                         {
-                            global::com.google.protobuf.ByteString b = global::com.google.protobuf.ByteString.copyFromUtf8((string)value);
-                            this.number_ = b;
-                            return b;
+                            global::com.google.protobuf.ByteString bytes = global::com.google.protobuf.ByteString.copyFromUtf8((string)value);
+                            this.number_ = bytes;
+                            return bytes;
                         }
                         return (global::com.google.protobuf.ByteString)value;
                     }

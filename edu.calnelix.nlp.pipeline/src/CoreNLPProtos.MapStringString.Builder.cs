@@ -329,45 +329,45 @@ namespace edu.calnelix.nlp.pipeline
 				/// the method each one calls.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet ufs)
+				public com.google.protobuf.GeneratedMessageV3.Builder __n8418ee9d0054e71639886146(com.google.protobuf.UnknownFieldSet unknownFields)
 				{
-					return this.mergeUnknownFields(ufs);
+					return this.mergeUnknownFields(unknownFields);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet ufs)
+				public com.google.protobuf.GeneratedMessageV3.Builder __n597fc2edc8455638a4d48ab7(com.google.protobuf.UnknownFieldSet unknownFields)
 				{
-					return this.setUnknownFields(ufs);
+					return this.setUnknownFields(unknownFields);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
+				public com.google.protobuf.GeneratedMessageV3.Builder __nf55e394bae931816e175a318(com.google.protobuf.Descriptors.FieldDescriptor field, object value)
 				{
-					return this.addRepeatedField(dfd, obj);
+					return this.addRepeatedField(field, value);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor dfd, int i, object obj)
+				public com.google.protobuf.GeneratedMessageV3.Builder __nc0dcc052ed0f15c274b07016(com.google.protobuf.Descriptors.FieldDescriptor field, int index, object value)
 				{
-					return this.setRepeatedField(dfd, i, obj);
+					return this.setRepeatedField(field, index, value);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor dod)
+				public com.google.protobuf.GeneratedMessageV3.Builder __n6974a7cde9d46cc41a8a5fdf(com.google.protobuf.Descriptors.OneofDescriptor oneof)
 				{
-					return this.clearOneof(dod);
+					return this.clearOneof(oneof);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor dfd)
+				public com.google.protobuf.GeneratedMessageV3.Builder __naf901670dd1cd61bb3ecb5d5(com.google.protobuf.Descriptors.FieldDescriptor field)
 				{
-					return this.clearField(dfd);
+					return this.clearField(field);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor dfd, object obj)
+				public com.google.protobuf.GeneratedMessageV3.Builder __n9e3d14d6d452837afc1dfc99(com.google.protobuf.Descriptors.FieldDescriptor field, object value)
 				{
-					return this.setField(dfd, obj);
+					return this.setField(field, value);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
@@ -383,15 +383,15 @@ namespace edu.calnelix.nlp.pipeline
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream cis, com.google.protobuf.ExtensionRegistryLite erl)
+				public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
 				{
-					return this.mergeFrom(cis, erl);
+					return this.mergeFrom(input, extensionRegistry);
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message m)
+				public com.google.protobuf.AbstractMessage.Builder __n6de6e4907d57b2d872625f2f(com.google.protobuf.Message other)
 				{
-					return this.mergeFrom(m);
+					return this.mergeFrom(other);
 				}
 			}
 		}

@@ -188,34 +188,34 @@ namespace edu.calnelix.nlp.pipeline
                     return this.getAllFields();
                 }
 
-                global::System.Boolean global::com.google.protobuf.MessageOrBuilder.hasOneof(global::com.google.protobuf.Descriptors.OneofDescriptor a)
+                global::System.Boolean global::com.google.protobuf.MessageOrBuilder.hasOneof(global::com.google.protobuf.Descriptors.OneofDescriptor oneof)
                 {
-                    return this.hasOneof(a);
+                    return this.hasOneof(oneof);
                 }
 
-                global::com.google.protobuf.Descriptors.FieldDescriptor global::com.google.protobuf.MessageOrBuilder.getOneofFieldDescriptor(global::com.google.protobuf.Descriptors.OneofDescriptor a)
+                global::com.google.protobuf.Descriptors.FieldDescriptor global::com.google.protobuf.MessageOrBuilder.getOneofFieldDescriptor(global::com.google.protobuf.Descriptors.OneofDescriptor oneof)
                 {
-                    return this.getOneofFieldDescriptor(a);
+                    return this.getOneofFieldDescriptor(oneof);
                 }
 
-                global::System.Boolean global::com.google.protobuf.MessageOrBuilder.hasField(global::com.google.protobuf.Descriptors.FieldDescriptor a)
+                global::System.Boolean global::com.google.protobuf.MessageOrBuilder.hasField(global::com.google.protobuf.Descriptors.FieldDescriptor field)
                 {
-                    return this.hasField(a);
+                    return this.hasField(field);
                 }
 
-                global::System.Object global::com.google.protobuf.MessageOrBuilder.getField(global::com.google.protobuf.Descriptors.FieldDescriptor a)
+                global::System.Object global::com.google.protobuf.MessageOrBuilder.getField(global::com.google.protobuf.Descriptors.FieldDescriptor field)
                 {
-                    return this.getField(a);
+                    return this.getField(field);
                 }
 
-                global::System.Int32 global::com.google.protobuf.MessageOrBuilder.getRepeatedFieldCount(global::com.google.protobuf.Descriptors.FieldDescriptor a)
+                global::System.Int32 global::com.google.protobuf.MessageOrBuilder.getRepeatedFieldCount(global::com.google.protobuf.Descriptors.FieldDescriptor field)
                 {
-                    return this.getRepeatedFieldCount(a);
+                    return this.getRepeatedFieldCount(field);
                 }
 
-                global::System.Object global::com.google.protobuf.MessageOrBuilder.getRepeatedField(global::com.google.protobuf.Descriptors.FieldDescriptor a, global::System.Int32 b)
+                global::System.Object global::com.google.protobuf.MessageOrBuilder.getRepeatedField(global::com.google.protobuf.Descriptors.FieldDescriptor field, global::System.Int32 index)
                 {
-                    return this.getRepeatedField(a, b);
+                    return this.getRepeatedField(field, index);
                 }
 
                 global::com.google.protobuf.UnknownFieldSet global::com.google.protobuf.MessageOrBuilder.getUnknownFields()

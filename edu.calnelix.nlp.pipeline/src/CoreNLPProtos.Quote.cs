@@ -263,14 +263,14 @@ namespace edu.calnelix.nlp.pipeline {
                     return (string)value;
                 }
                 com.google.protobuf.ByteString bytes = (com.google.protobuf.ByteString)value;
-                string str = bytes.toStringUtf8();
+                string text = bytes.toStringUtf8();
                 // Invalid UTF-8 is not cached. The field keeps the original bytes, so
                 // re-serializing writes them unchanged, and every call decodes them again with
                 // replacement characters.
                 if (bytes.isValidUtf8()) {
-                    text_ = str;
+                    text_ = text;
                 }
-                return str;
+                return text;
             }
 
             public bool hasBegin() {
@@ -339,11 +339,11 @@ namespace edu.calnelix.nlp.pipeline {
                     return (string)value;
                 }
                 com.google.protobuf.ByteString bytes = (com.google.protobuf.ByteString)value;
-                string str = bytes.toStringUtf8();
+                string text = bytes.toStringUtf8();
                 if (bytes.isValidUtf8()) {
-                    docid_ = str;
+                    docid_ = text;
                 }
-                return str;
+                return text;
             }
 
             public bool hasIndex() {
@@ -364,11 +364,11 @@ namespace edu.calnelix.nlp.pipeline {
                     return (string)value;
                 }
                 com.google.protobuf.ByteString bytes = (com.google.protobuf.ByteString)value;
-                string str = bytes.toStringUtf8();
+                string text = bytes.toStringUtf8();
                 if (bytes.isValidUtf8()) {
-                    author_ = str;
+                    author_ = text;
                 }
-                return str;
+                return text;
             }
 
             public bool hasMention() {
@@ -381,11 +381,11 @@ namespace edu.calnelix.nlp.pipeline {
                     return (string)value;
                 }
                 com.google.protobuf.ByteString bytes = (com.google.protobuf.ByteString)value;
-                string str = bytes.toStringUtf8();
+                string text = bytes.toStringUtf8();
                 if (bytes.isValidUtf8()) {
-                    mention_ = str;
+                    mention_ = text;
                 }
-                return str;
+                return text;
             }
 
             public bool hasMentionBegin() {
@@ -414,11 +414,11 @@ namespace edu.calnelix.nlp.pipeline {
                     return (string)value;
                 }
                 com.google.protobuf.ByteString bytes = (com.google.protobuf.ByteString)value;
-                string str = bytes.toStringUtf8();
+                string text = bytes.toStringUtf8();
                 if (bytes.isValidUtf8()) {
-                    mentionType_ = str;
+                    mentionType_ = text;
                 }
-                return str;
+                return text;
             }
 
             public bool hasMentionSieve() {
@@ -431,11 +431,11 @@ namespace edu.calnelix.nlp.pipeline {
                     return (string)value;
                 }
                 com.google.protobuf.ByteString bytes = (com.google.protobuf.ByteString)value;
-                string str = bytes.toStringUtf8();
+                string text = bytes.toStringUtf8();
                 if (bytes.isValidUtf8()) {
-                    mentionSieve_ = str;
+                    mentionSieve_ = text;
                 }
-                return str;
+                return text;
             }
 
             public bool hasSpeaker() {
@@ -448,11 +448,11 @@ namespace edu.calnelix.nlp.pipeline {
                     return (string)value;
                 }
                 com.google.protobuf.ByteString bytes = (com.google.protobuf.ByteString)value;
-                string str = bytes.toStringUtf8();
+                string text = bytes.toStringUtf8();
                 if (bytes.isValidUtf8()) {
-                    speaker_ = str;
+                    speaker_ = text;
                 }
-                return str;
+                return text;
             }
 
             public bool hasSpeakerSieve() {
@@ -465,11 +465,11 @@ namespace edu.calnelix.nlp.pipeline {
                     return (string)value;
                 }
                 com.google.protobuf.ByteString bytes = (com.google.protobuf.ByteString)value;
-                string str = bytes.toStringUtf8();
+                string text = bytes.toStringUtf8();
                 if (bytes.isValidUtf8()) {
-                    speakerSieve_ = str;
+                    speakerSieve_ = text;
                 }
-                return str;
+                return text;
             }
 
             public bool hasCanonicalMention() {
@@ -482,11 +482,11 @@ namespace edu.calnelix.nlp.pipeline {
                     return (string)value;
                 }
                 com.google.protobuf.ByteString bytes = (com.google.protobuf.ByteString)value;
-                string str = bytes.toStringUtf8();
+                string text = bytes.toStringUtf8();
                 if (bytes.isValidUtf8()) {
-                    canonicalMention_ = str;
+                    canonicalMention_ = text;
                 }
-                return str;
+                return text;
             }
 
             public bool hasCanonicalMentionBegin() {

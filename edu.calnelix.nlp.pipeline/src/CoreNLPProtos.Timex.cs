@@ -71,51 +71,51 @@ namespace edu.calnelix.nlp.pipeline
                     else
                     {
                         CoreNLPProtos.Timex timex = (CoreNLPProtos.Timex)obj;
-                        bool flag = true;
+                        bool equal = true;
                         // Presence is compared first. A field set to its default value is not
                         // equal to the same field left unset, even though both getters return the
                         // same value.
-                        flag = (flag && this.hasValue() == timex.hasValue());
+                        equal = (equal && this.hasValue() == timex.hasValue());
                         if (this.hasValue())
                         {
                             // Values are compared only when both sides have the field. An unset
                             // field's default never affects the result.
-                            flag = (flag && java.lang.String.instancehelper_equals(this.getValue(), timex.getValue()));
+                            equal = (equal && java.lang.String.instancehelper_equals(this.getValue(), timex.getValue()));
                         }
-                        flag = (flag && this.hasAltValue() == timex.hasAltValue());
+                        equal = (equal && this.hasAltValue() == timex.hasAltValue());
                         if (this.hasAltValue())
                         {
-                            flag = (flag && java.lang.String.instancehelper_equals(this.getAltValue(), timex.getAltValue()));
+                            equal = (equal && java.lang.String.instancehelper_equals(this.getAltValue(), timex.getAltValue()));
                         }
-                        flag = (flag && this.hasText() == timex.hasText());
+                        equal = (equal && this.hasText() == timex.hasText());
                         if (this.hasText())
                         {
-                            flag = (flag && java.lang.String.instancehelper_equals(this.getText(), timex.getText()));
+                            equal = (equal && java.lang.String.instancehelper_equals(this.getText(), timex.getText()));
                         }
-                        flag = (flag && this.hasType() == timex.hasType());
+                        equal = (equal && this.hasType() == timex.hasType());
                         if (this.hasType())
                         {
-                            flag = (flag && java.lang.String.instancehelper_equals(this.getType(), timex.getType()));
+                            equal = (equal && java.lang.String.instancehelper_equals(this.getType(), timex.getType()));
                         }
-                        flag = (flag && this.hasTid() == timex.hasTid());
+                        equal = (equal && this.hasTid() == timex.hasTid());
                         if (this.hasTid())
                         {
-                            flag = (flag && java.lang.String.instancehelper_equals(this.getTid(), timex.getTid()));
+                            equal = (equal && java.lang.String.instancehelper_equals(this.getTid(), timex.getTid()));
                         }
-                        flag = (flag && this.hasBeginPoint() == timex.hasBeginPoint());
+                        equal = (equal && this.hasBeginPoint() == timex.hasBeginPoint());
                         if (this.hasBeginPoint())
                         {
-                            flag = (flag && this.getBeginPoint() == timex.getBeginPoint());
+                            equal = (equal && this.getBeginPoint() == timex.getBeginPoint());
                         }
-                        flag = (flag && this.hasEndPoint() == timex.hasEndPoint());
+                        equal = (equal && this.hasEndPoint() == timex.hasEndPoint());
                         if (this.hasEndPoint())
                         {
-                            flag = (flag && this.getEndPoint() == timex.getEndPoint());
+                            equal = (equal && this.getEndPoint() == timex.getEndPoint());
                         }
                         // Unknown fields take part in equality, so two messages parsed from inputs
                         // with different unrecognized data are not equal.
-                        flag = (flag && this.unknownFields.equals(timex.unknownFields));
-                        result = flag;
+                        equal = (equal && this.unknownFields.equals(timex.unknownFields));
+                        result = equal;
                     }
                 }
                 return result;
@@ -168,53 +168,53 @@ namespace edu.calnelix.nlp.pipeline
                 {
                     // The seed and the descriptor hash separate this type from other message
                     // types. For example, the start is 19 * 41 = 779 plus the descriptor's hash.
-                    int num = 41;
-                    num = 19 * num + java.lang.Object.instancehelper_hashCode(getDescriptor());
+                    int hash = 41;
+                    hash = 19 * hash + java.lang.Object.instancehelper_hashCode(getDescriptor());
                     if (this.hasValue())
                     {
                         // The field number is mixed in before the value, so the same string in
                         // value (1) and in altValue (2) gives different hashes.
-                        num = 37 * num + 1;
-                        num = 53 * num + java.lang.String.instancehelper_hashCode(this.getValue());
+                        hash = 37 * hash + 1;
+                        hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getValue());
                     }
                     if (this.hasAltValue())
                     {
-                        num = 37 * num + 2;
-                        num = 53 * num + java.lang.String.instancehelper_hashCode(this.getAltValue());
+                        hash = 37 * hash + 2;
+                        hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getAltValue());
                     }
                     if (this.hasText())
                     {
-                        num = 37 * num + 3;
-                        num = 53 * num + java.lang.String.instancehelper_hashCode(this.getText());
+                        hash = 37 * hash + 3;
+                        hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getText());
                     }
                     if (this.hasType())
                     {
-                        num = 37 * num + 4;
-                        num = 53 * num + java.lang.String.instancehelper_hashCode(this.getType());
+                        hash = 37 * hash + 4;
+                        hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getType());
                     }
                     if (this.hasTid())
                     {
-                        num = 37 * num + 5;
-                        num = 53 * num + java.lang.String.instancehelper_hashCode(this.getTid());
+                        hash = 37 * hash + 5;
+                        hash = 53 * hash + java.lang.String.instancehelper_hashCode(this.getTid());
                     }
                     if (this.hasBeginPoint())
                     {
-                        num = 37 * num + 6;
+                        hash = 37 * hash + 6;
                         // The point is mixed in as its raw int, so a wrapped negative value hashes
                         // consistently with equals.
-                        num = 53 * num + this.getBeginPoint();
+                        hash = 53 * hash + this.getBeginPoint();
                     }
                     if (this.hasEndPoint())
                     {
-                        num = 37 * num + 7;
-                        num = 53 * num + this.getEndPoint();
+                        hash = 37 * hash + 7;
+                        hash = 53 * hash + this.getEndPoint();
                     }
                     // Unknown fields are hashed as well, matching equals.
-                    num = 29 * num + this.unknownFields.hashCode();
+                    hash = 29 * hash + this.unknownFields.hashCode();
                     // Caching is only valid because the message is not changed after construction;
                     // builders create new instances instead.
-                    this.memoizedHashCode = num;
-                    result = num;
+                    this.memoizedHashCode = hash;
+                    result = hash;
                 }
                 return result;
             }
@@ -484,19 +484,19 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public string getValue()
             {
-                object obj = this.value_;
+                object value = this.value_;
                 string result;
                 // Each string field holds either a string or a ByteString. This getter decodes the
                 // bytes and keeps the decoded string only when the bytes are valid UTF-8. Invalid
                 // bytes are left in place, so they are re-serialized exactly as received, at the
                 // cost of being decoded again on every call.
-                if (obj is string)
+                if (value is string)
                 {
-                    result = (string)obj;
+                    result = (string)value;
                 }
                 else
                 {
-                    com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)obj;
+                    com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)value;
                     string text = byteString.toStringUtf8();
                     if (byteString.isValidUtf8())
                     {
@@ -531,15 +531,15 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public string getAltValue()
             {
-                object obj = this.altValue_;
+                object value = this.altValue_;
                 string result;
-                if (obj is string)
+                if (value is string)
                 {
-                    result = (string)obj;
+                    result = (string)value;
                 }
                 else
                 {
-                    com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)obj;
+                    com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)value;
                     string text = byteString.toStringUtf8();
                     if (byteString.isValidUtf8())
                     {
@@ -572,15 +572,15 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public string getText()
             {
-                object obj = this.text_;
+                object value = this.text_;
                 string result;
-                if (obj is string)
+                if (value is string)
                 {
-                    result = (string)obj;
+                    result = (string)value;
                 }
                 else
                 {
-                    com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)obj;
+                    com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)value;
                     string text = byteString.toStringUtf8();
                     if (byteString.isValidUtf8())
                     {
@@ -613,15 +613,15 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public string getType()
             {
-                object obj = this.type_;
+                object value = this.type_;
                 string result;
-                if (obj is string)
+                if (value is string)
                 {
-                    result = (string)obj;
+                    result = (string)value;
                 }
                 else
                 {
-                    com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)obj;
+                    com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)value;
                     string text = byteString.toStringUtf8();
                     if (byteString.isValidUtf8())
                     {
@@ -654,15 +654,15 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public string getTid()
             {
-                object obj = this.tid_;
+                object value = this.tid_;
                 string result;
-                if (obj is string)
+                if (value is string)
                 {
-                    result = (string)obj;
+                    result = (string)value;
                 }
                 else
                 {
-                    com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)obj;
+                    com.google.protobuf.ByteString byteString = (com.google.protobuf.ByteString)value;
                     string text = byteString.toStringUtf8();
                     if (byteString.isValidUtf8())
                     {
@@ -773,20 +773,20 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public com.google.protobuf.ByteString getValueBytes()
             {
-                object obj = this.value_;
+                object value = this.value_;
                 com.google.protobuf.ByteString result;
-                if (obj is string)
+                if (value is string)
                 {
                     // This is the mirror of getValue. The string is encoded once and the bytes are
                     // cached, so repeated serialization does not encode it again.
-                    com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)obj);
+                    com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)value);
                     this.value_ = byteString;
                     Thread.MemoryBarrier();
                     result = byteString;
                 }
                 else
                 {
-                    result = (com.google.protobuf.ByteString)obj;
+                    result = (com.google.protobuf.ByteString)value;
                 }
                 return result;
             }
@@ -806,18 +806,18 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public com.google.protobuf.ByteString getAltValueBytes()
             {
-                object obj = this.altValue_;
+                object value = this.altValue_;
                 com.google.protobuf.ByteString result;
-                if (obj is string)
+                if (value is string)
                 {
-                    com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)obj);
+                    com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)value);
                     this.altValue_ = byteString;
                     Thread.MemoryBarrier();
                     result = byteString;
                 }
                 else
                 {
-                    result = (com.google.protobuf.ByteString)obj;
+                    result = (com.google.protobuf.ByteString)value;
                 }
                 return result;
             }
@@ -837,18 +837,18 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public com.google.protobuf.ByteString getTextBytes()
             {
-                object obj = this.text_;
+                object value = this.text_;
                 com.google.protobuf.ByteString result;
-                if (obj is string)
+                if (value is string)
                 {
-                    com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)obj);
+                    com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)value);
                     this.text_ = byteString;
                     Thread.MemoryBarrier();
                     result = byteString;
                 }
                 else
                 {
-                    result = (com.google.protobuf.ByteString)obj;
+                    result = (com.google.protobuf.ByteString)value;
                 }
                 return result;
             }
@@ -868,18 +868,18 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public com.google.protobuf.ByteString getTypeBytes()
             {
-                object obj = this.type_;
+                object value = this.type_;
                 com.google.protobuf.ByteString result;
-                if (obj is string)
+                if (value is string)
                 {
-                    com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)obj);
+                    com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)value);
                     this.type_ = byteString;
                     Thread.MemoryBarrier();
                     result = byteString;
                 }
                 else
                 {
-                    result = (com.google.protobuf.ByteString)obj;
+                    result = (com.google.protobuf.ByteString)value;
                 }
                 return result;
             }
@@ -899,18 +899,18 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public com.google.protobuf.ByteString getTidBytes()
             {
-                object obj = this.tid_;
+                object value = this.tid_;
                 com.google.protobuf.ByteString result;
-                if (obj is string)
+                if (value is string)
                 {
-                    com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)obj);
+                    com.google.protobuf.ByteString byteString = com.google.protobuf.ByteString.copyFromUtf8((string)value);
                     this.tid_ = byteString;
                     Thread.MemoryBarrier();
                     result = byteString;
                 }
                 else
                 {
-                    result = (com.google.protobuf.ByteString)obj;
+                    result = (com.google.protobuf.ByteString)value;
                 }
                 return result;
             }
@@ -921,15 +921,15 @@ namespace edu.calnelix.nlp.pipeline
             /// </summary>
             public override bool isInitialized()
             {
-                int b = (sbyte)this.memoizedIsInitialized;
+                int state = (sbyte)this.memoizedIsInitialized;
                 bool result;
-                if (b == 1)
+                if (state == 1)
                 {
                     result = true;
                 }
                 else
                 {
-                    if (b == 0)
+                    if (state == 0)
                     {
                         result = false;
                     }
@@ -1042,51 +1042,51 @@ namespace edu.calnelix.nlp.pipeline
             {
                 // -1 marks a size not yet computed; any other value is reused. This depends on the
                 // message being immutable.
-                int num = this.memoizedSize;
+                int size = this.memoizedSize;
                 int result;
-                if (num != -1)
+                if (size != -1)
                 {
-                    result = num;
+                    result = size;
                 }
                 else
                 {
-                    num = 0;
+                    size = 0;
                     if ((this.bitField0_ & 1) == 1)
                     {
                         // Each size includes the tag, the length prefix and the UTF-8 bytes. For a
                         // string field that is still held as a string, the string is encoded to
                         // measure it.
-                        num += GeneratedMessageV3.computeStringSize(1, this.value_);
+                        size += GeneratedMessageV3.computeStringSize(1, this.value_);
                     }
                     if ((this.bitField0_ & 2) == 2)
                     {
-                        num += GeneratedMessageV3.computeStringSize(2, this.altValue_);
+                        size += GeneratedMessageV3.computeStringSize(2, this.altValue_);
                     }
                     if ((this.bitField0_ & 4) == 4)
                     {
-                        num += GeneratedMessageV3.computeStringSize(3, this.text_);
+                        size += GeneratedMessageV3.computeStringSize(3, this.text_);
                     }
                     if ((this.bitField0_ & 8) == 8)
                     {
-                        num += GeneratedMessageV3.computeStringSize(4, this.type_);
+                        size += GeneratedMessageV3.computeStringSize(4, this.type_);
                     }
                     if ((this.bitField0_ & 16) == 16)
                     {
-                        num += GeneratedMessageV3.computeStringSize(5, this.tid_);
+                        size += GeneratedMessageV3.computeStringSize(5, this.tid_);
                     }
                     if ((this.bitField0_ & 32) == 32)
                     {
-                        num += CodedOutputStream.computeUInt32Size(6, this.beginPoint_);
+                        size += CodedOutputStream.computeUInt32Size(6, this.beginPoint_);
                     }
                     if ((this.bitField0_ & 64) == 64)
                     {
-                        num += CodedOutputStream.computeUInt32Size(7, this.endPoint_);
+                        size += CodedOutputStream.computeUInt32Size(7, this.endPoint_);
                     }
                     // Unknown fields are counted so that the size matches exactly what writeTo
                     // emits.
-                    num += this.unknownFields.getSerializedSize();
-                    this.memoizedSize = num;
-                    result = num;
+                    size += this.unknownFields.getSerializedSize();
+                    this.memoizedSize = size;
+                    result = size;
                 }
                 return result;
             }

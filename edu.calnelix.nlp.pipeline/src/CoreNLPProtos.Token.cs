@@ -623,8 +623,8 @@ namespace edu.calnelix.nlp.pipeline {
 
                 public string getWord()
                 {
-                    object obj = this.word_;
-                    string text = obj as string;
+                    object value = this.word_;
+                    string text = value as string;
                     string result;
                     if (text != null)
                     {
@@ -637,15 +637,15 @@ namespace edu.calnelix.nlp.pipeline {
                         // still decoded, with substitutions, but the decoded text is not cached.
                         // The raw bytes therefore stay intact for later reads, and each read
                         // decodes them again.
-                        global::com.google.protobuf.ByteString byteString = (global::com.google.protobuf.ByteString)obj;
-                        string text2 = byteString.toStringUtf8();
+                        global::com.google.protobuf.ByteString byteString = (global::com.google.protobuf.ByteString)value;
+                        string decodedText = byteString.toStringUtf8();
                         if (byteString.isValidUtf8())
                         {
                             // Replacing the bytes with the decoded string means later calls return
                             // at once through the string branch.
-                            this.word_ = text2;
+                            this.word_ = decodedText;
                         }
-                        result = text2;
+                        result = decodedText;
                     }
                     return result;
                 }
@@ -666,8 +666,8 @@ namespace edu.calnelix.nlp.pipeline {
 
                 public string getValue()
                 {
-                    object obj = this.value_;
-                    string text = obj as string;
+                    object value = this.value_;
+                    string text = value as string;
                     string result;
                     if (text != null)
                     {
@@ -677,13 +677,13 @@ namespace edu.calnelix.nlp.pipeline {
                     {
                         // Same rule as getWord: a non-string value must be a ByteString, and only
                         // valid UTF-8 is cached back into value_.
-                        global::com.google.protobuf.ByteString byteString = (global::com.google.protobuf.ByteString)obj;
-                        string text2 = byteString.toStringUtf8();
+                        global::com.google.protobuf.ByteString byteString = (global::com.google.protobuf.ByteString)value;
+                        string decodedText = byteString.toStringUtf8();
                         if (byteString.isValidUtf8())
                         {
-                            this.value_ = text2;
+                            this.value_ = decodedText;
                         }
-                        result = text2;
+                        result = decodedText;
                     }
                     return result;
                 }
