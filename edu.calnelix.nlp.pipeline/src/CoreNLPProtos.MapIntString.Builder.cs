@@ -257,7 +257,7 @@ namespace edu.calnelix.nlp.pipeline
                 public edu.calnelix.nlp.pipeline.CoreNLPProtos.MapIntString.Builder addAllKey(global::java.lang.Iterable values)
                 {
                     ensureKeyIsMutable();
-                    global::com.google.protobuf.AbstractMessageLite.Builder.addAll(values, (java.util.Collection)key_);
+                    global::com.google.protobuf.AbstractMessageLite.Builder.addAll(values, key_);
                     onChanged();
                     return this;
                 }
@@ -276,7 +276,7 @@ namespace edu.calnelix.nlp.pipeline
 
                 public new int getValueCount()
                 {
-                    return ((java.util.List)value_).size();
+                    return value_.size();
                 }
 
                 /// <summary>
@@ -285,7 +285,7 @@ namespace edu.calnelix.nlp.pipeline
                 /// </summary>
                 public new string getValue(int index)
                 {
-                    return (string)((java.util.List)value_).get(index);
+                    return (string)value_.get(index);
                 }
 
                 public new global::com.google.protobuf.ByteString getValueBytes(int index)
@@ -304,7 +304,7 @@ namespace edu.calnelix.nlp.pipeline
                         throw new java.lang.NullPointerException();
                     }
                     ensureValueIsMutable();
-                    ((java.util.List)value_).set(index, value);
+                    value_.set(index, value);
                     onChanged();
                     return this;
                 }
@@ -319,7 +319,7 @@ namespace edu.calnelix.nlp.pipeline
                         throw new java.lang.NullPointerException();
                     }
                     ensureValueIsMutable();
-                    ((java.util.List)value_).add(value);
+                    value_.add(value);
                     onChanged();
                     return this;
                 }
@@ -327,7 +327,7 @@ namespace edu.calnelix.nlp.pipeline
                 public edu.calnelix.nlp.pipeline.CoreNLPProtos.MapIntString.Builder addAllValue(global::java.lang.Iterable values)
                 {
                     ensureValueIsMutable();
-                    global::com.google.protobuf.AbstractMessageLite.Builder.addAll(values, (java.util.Collection)value_);
+                    global::com.google.protobuf.AbstractMessageLite.Builder.addAll(values, value_);
                     onChanged();
                     return this;
                 }

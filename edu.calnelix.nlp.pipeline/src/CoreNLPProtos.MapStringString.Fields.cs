@@ -171,7 +171,7 @@ namespace edu.calnelix.nlp.pipeline
             /// <summary>Equal when the keys, the values and the unknown fields are equal, in order.</summary>
             public override bool equals(object obj)
             {
-                if (obj == (object)this)
+                if (obj == this)
                 {
                     return true;
                 }

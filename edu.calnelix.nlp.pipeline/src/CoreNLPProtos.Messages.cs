@@ -102,7 +102,7 @@ namespace edu.calnelix.nlp.pipeline
 
             public override bool equals(object obj)
             {
-                if (obj == (object)this)
+                if (obj == this)
                 {
                     return true;
                 }

@@ -45,7 +45,7 @@ namespace edu.calnelix.nlp.pipeline
 					// Merging the shared default instance cannot set anything, so it returns
 					// early. That also skips onChanged and the unknown-field merge for this common
 					// case. The test compares references, not contents.
-					if ((object)other == edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.getDefaultInstance())
+					if (other == edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.getDefaultInstance())
 					{
 						return this;
 					}
@@ -225,7 +225,7 @@ namespace edu.calnelix.nlp.pipeline
 				{
 					// A null relation is rejected before the presence bit is set. This keeps the
 					// bit and the stored number from disagreeing.
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -241,7 +241,7 @@ namespace edu.calnelix.nlp.pipeline
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setProjectForwardEntailment(edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation value)
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -257,7 +257,7 @@ namespace edu.calnelix.nlp.pipeline
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setProjectReverseEntailment(edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation value)
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -272,7 +272,7 @@ namespace edu.calnelix.nlp.pipeline
 				[LineNumberTable(new byte[] { 208, 198, 232, 99, 139, 110, 108, 102 })]
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setProjectNegation(edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation value)
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -287,7 +287,7 @@ namespace edu.calnelix.nlp.pipeline
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setProjectAlternation(edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation value)
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -302,7 +302,7 @@ namespace edu.calnelix.nlp.pipeline
 				[LineNumberTable(new byte[] { 208, 199, 48, 99, 139, 111, 108, 102 })]
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setProjectCover(edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation value)
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -317,7 +317,7 @@ namespace edu.calnelix.nlp.pipeline
 				[LineNumberTable(new byte[] { 208, 199, 84, 99, 139, 111, 108, 102 })]
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setProjectIndependence(edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation value)
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -334,7 +334,7 @@ namespace edu.calnelix.nlp.pipeline
 				{
 					// The cast only narrows the base class's return type, so calls on this builder
 					// can still be chained.
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.mergeUnknownFields(unknownFields);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.mergeUnknownFields(unknownFields);
 				}
 
 				// The presence getters read the same bits that the setters and clear methods
@@ -378,42 +378,42 @@ namespace edu.calnelix.nlp.pipeline
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setUnknownFields(global::com.google.protobuf.UnknownFieldSet unknownFields)
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.setUnknownFields(unknownFields);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.setUnknownFields(unknownFields);
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(50825)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder addRepeatedField(global::com.google.protobuf.Descriptors.FieldDescriptor field, object value)
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.addRepeatedField(field, value);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.addRepeatedField(field, value);
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(50820)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setRepeatedField(global::com.google.protobuf.Descriptors.FieldDescriptor field, int index, object value)
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.setRepeatedField(field, index, value);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.setRepeatedField(field, index, value);
 				}
 
 				[LineNumberTable(50815)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder clearOneof(global::com.google.protobuf.Descriptors.OneofDescriptor oneof)
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.clearOneof(oneof);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.clearOneof(oneof);
 				}
 
 				[LineNumberTable(50811)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder clearField(global::com.google.protobuf.Descriptors.FieldDescriptor field)
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.clearField(field);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.clearField(field);
 				}
 
 				[LineNumberTable(50807)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setField(global::com.google.protobuf.Descriptors.FieldDescriptor field, object value)
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.setField(field, value);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.setField(field, value);
 				}
 
 				[LineNumberTable(new byte[] { 208, 197, 183, 103, 103, 111, 103, 111, 103, 111, 103, 111, 103, 111, 103, 111, 103, 111 })]
@@ -447,7 +447,7 @@ namespace edu.calnelix.nlp.pipeline
 				[LineNumberTable(50802)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder clone()
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.clone();
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.clone();
 				}
 
 				[Throws(new string[] {
@@ -476,7 +476,7 @@ namespace edu.calnelix.nlp.pipeline
 						// This runs on both success and failure. Whatever was parsed, even partly,
 						// is merged, so a caller that catches the IOException keeps the fields
 						// read so far.
-						if ((object)parsedMessage != null)
+						if (parsedMessage != null)
 						{
 							mergeFrom(parsedMessage);
 						}

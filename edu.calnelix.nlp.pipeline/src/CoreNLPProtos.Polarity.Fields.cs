@@ -411,7 +411,7 @@ namespace edu.calnelix.nlp.pipeline
             /// </summary>
             public override bool equals(object obj)
             {
-                if (obj == (object)this)
+                if (obj == this)
                 {
                     return true;
                 }

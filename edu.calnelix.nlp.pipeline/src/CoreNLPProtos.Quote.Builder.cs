@@ -11,7 +11,7 @@ namespace edu.calnelix.nlp.pipeline
                 /// Only the value is returned, with no presence check; when bit 0x00040000 is clear
                 /// this is the last stored value, which clearCanonicalMentionBegin resets to 0.
                 /// </summary>
-                public global::System.Int32 getCanonicalMentionBegin()
+                public int getCanonicalMentionBegin()
                 {
                     return this.canonicalMentionBegin_;
                 }
@@ -28,17 +28,17 @@ namespace edu.calnelix.nlp.pipeline
                     // onChanged notifies any parent builder that this builder's content changed,
                     // so a cached built message is not reused.
                     this.onChanged();
-                    return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.Builder)this;
+                    return this;
                 }
 
-                public global::System.Boolean hasCanonicalMentionEnd()
+                public bool hasCanonicalMentionEnd()
                 {
                     // Presence is tracked separately from the value, so an end of 0 that was
                     // explicitly set still reports true here, while a cleared one reports false.
                     return ((bitField0_ & 0x00080000) == 0x00080000);
                 }
 
-                public global::System.Int32 getCanonicalMentionEnd()
+                public int getCanonicalMentionEnd()
                 {
                     return this.canonicalMentionEnd_;
                 }
@@ -51,7 +51,7 @@ namespace edu.calnelix.nlp.pipeline
                     bitField0_ &= ~0x00080000;
                     canonicalMentionEnd_ = 0;
                     this.onChanged();
-                    return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.Builder)this;
+                    return this;
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -63,11 +63,11 @@ namespace edu.calnelix.nlp.pipeline
                     // attributionDependencyGraph_ while no nested field builder exists, or inside
                     // attributionDependencyGraphBuilder_ once one has been created. Every setter
                     // and clearer must take the same branch as the getters.
-                    if (((global::System.Object)(this.attributionDependencyGraphBuilder_) == (global::System.Object)(null)))
+                    if (this.attributionDependencyGraphBuilder_ == null)
                     {
                         // A null graph is rejected only on this branch; on the other branch the
                         // null is passed on to setMessage.
-                        if (((global::System.Object)(value) == (global::System.Object)(null)))
+                        if (value == null)
                         {
                             throw new java.lang.NullPointerException();
                         }
@@ -77,12 +77,12 @@ namespace edu.calnelix.nlp.pipeline
                     else
                     {
                         // No onChanged call is made here; that is left to setMessage.
-                        this.attributionDependencyGraphBuilder_.setMessage((global::com.google.protobuf.AbstractMessage)value);
+                        this.attributionDependencyGraphBuilder_.setMessage(value);
                     }
                     // The presence bit is set after the value is stored on either branch; bit
                     // 0x00100000 marks the attribution dependency graph.
                     bitField0_ |= 0x00100000;
-                    return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.Builder)this;
+                    return this;
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -90,19 +90,19 @@ namespace edu.calnelix.nlp.pipeline
         136, 146, 114})]
                 public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.Builder setAttributionDependencyGraph(global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.Builder builderForValue)
                 {
-                    if (((global::System.Object)(this.attributionDependencyGraphBuilder_) == (global::System.Object)(null)))
+                    if (this.attributionDependencyGraphBuilder_ == null)
                     {
                         // The builder is built at once and only the resulting message is kept, so
                         // later edits to builderForValue do not reach this quote.
-                        attributionDependencyGraph_ = (CoreNLPProtos.DependencyGraph)(builderForValue).build();
+                        attributionDependencyGraph_ = builderForValue.build();
                         this.onChanged();
                     }
                     else
                     {
-                        this.attributionDependencyGraphBuilder_.setMessage((global::com.google.protobuf.AbstractMessage)(builderForValue).build());
+                        this.attributionDependencyGraphBuilder_.setMessage(builderForValue.build());
                     }
                     bitField0_ |= 0x00100000;
-                    return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.Builder)this;
+                    return this;
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -110,7 +110,7 @@ namespace edu.calnelix.nlp.pipeline
         136, 140, 114})]
                 public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.Builder clearAttributionDependencyGraph()
                 {
-                    if (((global::System.Object)(this.attributionDependencyGraphBuilder_) == (global::System.Object)(null)))
+                    if (this.attributionDependencyGraphBuilder_ == null)
                     {
                         // Null rather than the default instance is stored, so the OrBuilder getter
                         // falls back to DependencyGraph.getDefaultInstance() while the field is
@@ -127,7 +127,7 @@ namespace edu.calnelix.nlp.pipeline
                     // The presence bit is cleared on both branches, so
                     // hasAttributionDependencyGraph reports false afterwards.
                     bitField0_ &= ~0x00100000;
-                    return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.Builder)this;
+                    return this;
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -142,7 +142,7 @@ namespace edu.calnelix.nlp.pipeline
                     // getAttributionDependencyGraphFieldBuilder creates the field builder on first
                     // use, after which every accessor takes the attributionDependencyGraphBuilder_
                     // branch.
-                    return (CoreNLPProtos.DependencyGraph.Builder)(object)this.getAttributionDependencyGraphFieldBuilder().getBuilder();
+                    return (CoreNLPProtos.DependencyGraph.Builder)this.getAttributionDependencyGraphFieldBuilder().getBuilder();
                 }
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -153,13 +153,13 @@ namespace edu.calnelix.nlp.pipeline
                     // This view never returns null: it returns the live nested builder's state
                     // when one exists, otherwise the stored message or the shared default
                     // instance.
-                    if (((global::System.Object)(this.attributionDependencyGraphBuilder_) != (global::System.Object)(null)))
+                    if (this.attributionDependencyGraphBuilder_ != null)
                     {
-                        return (CoreNLPProtos.DependencyGraphOrBuilder)(object)this.attributionDependencyGraphBuilder_.getMessageOrBuilder();
+                        return (CoreNLPProtos.DependencyGraphOrBuilder)this.attributionDependencyGraphBuilder_.getMessageOrBuilder();
                     }
                     else
                     {
-                        return (global::System.Object)attributionDependencyGraph_ == (global::System.Object)null ? global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.getDefaultInstance() : attributionDependencyGraph_;
+                        return attributionDependencyGraph_ == null ? global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.getDefaultInstance() : attributionDependencyGraph_;
                     }
                 }
 
@@ -178,7 +178,7 @@ namespace edu.calnelix.nlp.pipeline
                     return this.findInitializationErrors();
                 }
 
-                global::System.String global::com.google.protobuf.MessageOrBuilder.getInitializationErrorString()
+                string global::com.google.protobuf.MessageOrBuilder.getInitializationErrorString()
                 {
                     return this.getInitializationErrorString();
                 }
@@ -188,7 +188,7 @@ namespace edu.calnelix.nlp.pipeline
                     return this.getAllFields();
                 }
 
-                global::System.Boolean global::com.google.protobuf.MessageOrBuilder.hasOneof(global::com.google.protobuf.Descriptors.OneofDescriptor oneof)
+                bool global::com.google.protobuf.MessageOrBuilder.hasOneof(global::com.google.protobuf.Descriptors.OneofDescriptor oneof)
                 {
                     return this.hasOneof(oneof);
                 }
@@ -198,22 +198,22 @@ namespace edu.calnelix.nlp.pipeline
                     return this.getOneofFieldDescriptor(oneof);
                 }
 
-                global::System.Boolean global::com.google.protobuf.MessageOrBuilder.hasField(global::com.google.protobuf.Descriptors.FieldDescriptor field)
+                bool global::com.google.protobuf.MessageOrBuilder.hasField(global::com.google.protobuf.Descriptors.FieldDescriptor field)
                 {
                     return this.hasField(field);
                 }
 
-                global::System.Object global::com.google.protobuf.MessageOrBuilder.getField(global::com.google.protobuf.Descriptors.FieldDescriptor field)
+                object global::com.google.protobuf.MessageOrBuilder.getField(global::com.google.protobuf.Descriptors.FieldDescriptor field)
                 {
                     return this.getField(field);
                 }
 
-                global::System.Int32 global::com.google.protobuf.MessageOrBuilder.getRepeatedFieldCount(global::com.google.protobuf.Descriptors.FieldDescriptor field)
+                int global::com.google.protobuf.MessageOrBuilder.getRepeatedFieldCount(global::com.google.protobuf.Descriptors.FieldDescriptor field)
                 {
                     return this.getRepeatedFieldCount(field);
                 }
 
-                global::System.Object global::com.google.protobuf.MessageOrBuilder.getRepeatedField(global::com.google.protobuf.Descriptors.FieldDescriptor field, global::System.Int32 index)
+                object global::com.google.protobuf.MessageOrBuilder.getRepeatedField(global::com.google.protobuf.Descriptors.FieldDescriptor field, int index)
                 {
                     return this.getRepeatedField(field, index);
                 }

@@ -25,7 +25,7 @@ namespace edu.calnelix.nlp.pipeline
 						// instance. Once the bit is set, later adds change this private copy in
 						// place. The copy is only as long as the current contents, so an empty
 						// list costs nothing to copy.
-						builder.openieTriple_ = new global::java.util.ArrayList((global::java.util.Collection)openieTriple_);
+						builder.openieTriple_ = new global::java.util.ArrayList(openieTriple_);
 						// The bit is set only after the copy is in place, so a second call skips
 						// the copy and keeps the edits made since the first call.
 						bitField0_ |= 32768;
@@ -41,7 +41,7 @@ namespace edu.calnelix.nlp.pipeline
 					if ((bitField0_ & 65536) != 65536)
 					{
 						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.kbpTriple_ = new global::java.util.ArrayList((global::java.util.Collection)kbpTriple_);
+						builder.kbpTriple_ = new global::java.util.ArrayList(kbpTriple_);
 						bitField0_ |= 65536;
 					}
 				}
@@ -54,7 +54,7 @@ namespace edu.calnelix.nlp.pipeline
 					if ((bitField0_ & 131072) != 131072)
 					{
 						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.entailedSentence_ = new global::java.util.ArrayList((global::java.util.Collection)entailedSentence_);
+						builder.entailedSentence_ = new global::java.util.ArrayList(entailedSentence_);
 						bitField0_ |= 131072;
 					}
 				}
@@ -67,7 +67,7 @@ namespace edu.calnelix.nlp.pipeline
 					if ((bitField0_ & 262144) != 262144)
 					{
 						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.entailedClause_ = new global::java.util.ArrayList((global::java.util.Collection)entailedClause_);
+						builder.entailedClause_ = new global::java.util.ArrayList(entailedClause_);
 						bitField0_ |= 262144;
 					}
 				}
@@ -76,23 +76,23 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 50, 208, 104, 159, 2, 103, 103, 151, 135, 136, 141, 114 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder mergeEnhancedDependencies(global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph value)
 				{
-					if ((object)(enhancedDependenciesBuilder_) == null)
+					if (enhancedDependenciesBuilder_ == null)
 					{
 						// A real field merge happens only when the field is present, non-null and
 						// is not the shared default instance. In any other case there is nothing
 						// to merge into, and the incoming graph is stored as it is.
-						if ((bitField0_ & 524288) == 524288 && (object)(enhancedDependencies_) != null && (object)(enhancedDependencies_) != (object)global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.getDefaultInstance())
+						if ((bitField0_ & 524288) == 524288 && enhancedDependencies_ != null && enhancedDependencies_ != global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.getDefaultInstance())
 						{
 							// The merge goes through a fresh builder, so the stored graph object
 							// is never changed in place. Other holders of the old graph keep
 							// seeing its old contents. buildPartial lets the result be stored even
 							// if required fields are still missing.
-							enhancedDependencies_ = (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)(global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.newBuilder(enhancedDependencies_).mergeFrom((global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)value).buildPartial());
+							enhancedDependencies_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.newBuilder(enhancedDependencies_).mergeFrom(value).buildPartial();
 						}
 						else
 						{
 							// The caller's graph is stored by reference, not copied.
-							enhancedDependencies_ = (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)(value);
+							enhancedDependencies_ = value;
 						}
 						// The change is reported only on this path. The nested builder is left to
 						// report its own changes.
@@ -103,29 +103,29 @@ namespace edu.calnelix.nlp.pipeline
 						// Once a nested field builder exists, it owns the value, and the plain
 						// enhancedDependencies_ field is no longer read. The merge must go through
 						// the builder, or it would be lost.
-						enhancedDependenciesBuilder_.mergeFrom((global::com.google.protobuf.AbstractMessage)(value));
+						enhancedDependenciesBuilder_.mergeFrom(value);
 					}
 					// The presence bit is set on both paths. Merging even a default graph makes
 					// hasEnhancedDependencies return true.
 					bitField0_ |= 524288;
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 51, 70, 104, 159, 2, 103, 103, 151, 135, 136, 141, 114 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder mergeEnhancedPlusPlusDependencies(global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph value)
 				{
-					if ((object)(enhancedPlusPlusDependenciesBuilder_) == null)
+					if (enhancedPlusPlusDependenciesBuilder_ == null)
 					{
 						// This uses the same rule as mergeEnhancedDependencies, but with bit
 						// 1048576 (bit 20) and its own field.
-						if ((bitField0_ & 1048576) == 1048576 && (object)(enhancedPlusPlusDependencies_) != null && (object)(enhancedPlusPlusDependencies_) != (object)global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.getDefaultInstance())
+						if ((bitField0_ & 1048576) == 1048576 && enhancedPlusPlusDependencies_ != null && enhancedPlusPlusDependencies_ != global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.getDefaultInstance())
 						{
-							enhancedPlusPlusDependencies_ = (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)(global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.newBuilder(enhancedPlusPlusDependencies_).mergeFrom((global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)value).buildPartial());
+							enhancedPlusPlusDependencies_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.newBuilder(enhancedPlusPlusDependencies_).mergeFrom(value).buildPartial();
 						}
 						else
 						{
-							enhancedPlusPlusDependencies_ = (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)(value);
+							enhancedPlusPlusDependencies_ = value;
 						}
 						base.onChanged();
 					}
@@ -133,12 +133,12 @@ namespace edu.calnelix.nlp.pipeline
 					{
 						// The nested builder is the source of truth when it exists, so the merge
 						// is sent there.
-						enhancedPlusPlusDependenciesBuilder_.mergeFrom((global::com.google.protobuf.AbstractMessage)(value));
+						enhancedPlusPlusDependenciesBuilder_.mergeFrom(value);
 					}
 					// The field counts as present after any merge, including a merge of an empty
 					// graph.
 					bitField0_ |= 1048576;
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -149,7 +149,7 @@ namespace edu.calnelix.nlp.pipeline
 					if ((bitField0_ & 2097152) != 2097152)
 					{
 						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.character_ = new global::java.util.ArrayList((global::java.util.Collection)character_);
+						builder.character_ = new global::java.util.ArrayList(character_);
 						bitField0_ |= 2097152;
 					}
 				}
@@ -163,7 +163,7 @@ namespace edu.calnelix.nlp.pipeline
 					bitField0_ |= 4194304;
 					paragraph_ = value;
 					base.onChanged();
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -175,7 +175,7 @@ namespace edu.calnelix.nlp.pipeline
 					bitField0_ |= 16777216;
 					lineNumber_ = value;
 					base.onChanged();
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -190,7 +190,7 @@ namespace edu.calnelix.nlp.pipeline
 					bitField0_ |= 33554432;
 					hasRelationAnnotations_ = flag != 0;
 					base.onChanged();
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -201,7 +201,7 @@ namespace edu.calnelix.nlp.pipeline
 					if ((bitField0_ & 67108864) != 67108864)
 					{
 						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.entity_ = new global::java.util.ArrayList((global::java.util.Collection)entity_);
+						builder.entity_ = new global::java.util.ArrayList(entity_);
 						bitField0_ |= 67108864;
 					}
 				}
@@ -214,7 +214,7 @@ namespace edu.calnelix.nlp.pipeline
 					if ((bitField0_ & 134217728) != 134217728)
 					{
 						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.relation_ = new global::java.util.ArrayList((global::java.util.Collection)relation_);
+						builder.relation_ = new global::java.util.ArrayList(relation_);
 						bitField0_ |= 134217728;
 					}
 				}
@@ -228,7 +228,7 @@ namespace edu.calnelix.nlp.pipeline
 					bitField0_ |= 268435456;
 					hasNumerizedTokensAnnotation_ = flag != 0;
 					base.onChanged();
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -239,7 +239,7 @@ namespace edu.calnelix.nlp.pipeline
 					if ((bitField0_ & 536870912) != 536870912)
 					{
 						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.mentions_ = new global::java.util.ArrayList((global::java.util.Collection)mentions_);
+						builder.mentions_ = new global::java.util.ArrayList(mentions_);
 						bitField0_ |= 536870912;
 					}
 				}
@@ -252,7 +252,7 @@ namespace edu.calnelix.nlp.pipeline
 					if ((bitField0_ & 1073741824) != 1073741824)
 					{
 						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.mentionsForCoref_ = new global::java.util.ArrayList((global::java.util.Collection)mentionsForCoref_);
+						builder.mentionsForCoref_ = new global::java.util.ArrayList(mentionsForCoref_);
 						bitField0_ |= 1073741824;
 					}
 				}
@@ -268,7 +268,7 @@ namespace edu.calnelix.nlp.pipeline
 					bitField0_ |= int.MinValue;
 					hasCorefMentionsAnnotation_ = flag != 0;
 					base.onChanged();
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -280,7 +280,7 @@ namespace edu.calnelix.nlp.pipeline
 					bitField1_ |= 4;
 					sectionIndex_ = value;
 					base.onChanged();
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -291,7 +291,7 @@ namespace edu.calnelix.nlp.pipeline
 					bitField1_ |= 64;
 					sectionQuoted_ = flag != 0;
 					base.onChanged();
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -303,7 +303,7 @@ namespace edu.calnelix.nlp.pipeline
 					bitField1_ |= 128;
 					hasEntityMentionsAnnotation_ = flag != 0;
 					base.onChanged();
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -315,7 +315,7 @@ namespace edu.calnelix.nlp.pipeline
 					bitField1_ |= 256;
 					hasKBPTriplesAnnotation_ = flag != 0;
 					base.onChanged();
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -327,7 +327,7 @@ namespace edu.calnelix.nlp.pipeline
 					bitField1_ |= 512;
 					hasOpenieTriplesAnnotation_ = flag != 0;
 					base.onChanged();
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -339,7 +339,7 @@ namespace edu.calnelix.nlp.pipeline
 					bitField1_ |= 1024;
 					chapterIndex_ = value;
 					base.onChanged();
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -350,92 +350,92 @@ namespace edu.calnelix.nlp.pipeline
 					bitField1_ |= 2048;
 					paragraphIndex_ = value;
 					base.onChanged();
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(this);
+					return this;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				[global::IKVM.Attributes.LineNumberTable((ushort)15607)]
+				[global::IKVM.Attributes.LineNumberTable(15607)]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder mergeUnknownFields(global::com.google.protobuf.UnknownFieldSet unknownFields)
 				{
 					// The base call's result is cast back, so that chained calls keep the Sentence
 					// builder type.
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(base.mergeUnknownFields(unknownFields));
+					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)base.mergeUnknownFields(unknownFields);
 				}
 
 				public bool hasTokenOffsetBegin()
 				{
 					// Bit 2 of bitField0_ records whether tokenOffsetBegin was set. A set value of
 					// 0 still reports true here.
-					return (bool)((bitField0_ & 2) == 2);
+					return (bitField0_ & 2) == 2;
 				}
 
 				public bool hasTokenOffsetEnd()
 				{
-					return (bool)((bitField0_ & 4) == 4);
+					return (bitField0_ & 4) == 4;
 				}
 
 				// Bit 4096 (bit 12) is the presence bit that getCollapsedDependencies does not
 				// check. It reports whether the field was set, whatever the getter returns.
 				public bool hasCollapsedDependencies()
 				{
-					return (bool)((bitField0_ & 4096) == 4096);
+					return (bitField0_ & 4096) == 4096;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 44, 102, 104, 150 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph getCollapsedDependencies()
 				{
-					if ((object)(collapsedDependenciesBuilder_) == null)
+					if (collapsedDependenciesBuilder_ == null)
 					{
 						// A field that was never set reads as the shared default graph, never as
 						// null. Callers can tell "unset" from "set to default" only through
 						// hasCollapsedDependencies.
-						return (object)(collapsedDependencies_) != null ? collapsedDependencies_ : (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.getDefaultInstance();
+						return collapsedDependencies_ != null ? collapsedDependencies_ : global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.getDefaultInstance();
 					}
 					else
 					{
 						// When a nested builder exists, its current message is returned, and the
 						// plain field is ignored.
-						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)(object)(collapsedDependenciesBuilder_.getMessage());
+						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)collapsedDependenciesBuilder_.getMessage();
 					}
 				}
 
 				public bool hasCollapsedCCProcessedDependencies()
 				{
-					return (bool)((bitField0_ & 8192) == 8192);
+					return (bitField0_ & 8192) == 8192;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 44, 220, 104, 150 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph getCollapsedCCProcessedDependencies()
 				{
-					if ((object)(collapsedCCProcessedDependenciesBuilder_) == null)
+					if (collapsedCCProcessedDependenciesBuilder_ == null)
 					{
 						// An unset field falls back to the shared default graph, never to null.
-						return (object)(collapsedCCProcessedDependencies_) != null ? collapsedCCProcessedDependencies_ : (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.getDefaultInstance();
+						return collapsedCCProcessedDependencies_ != null ? collapsedCCProcessedDependencies_ : global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.getDefaultInstance();
 					}
 					else
 					{
-						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)(object)(collapsedCCProcessedDependenciesBuilder_.getMessage());
+						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)collapsedCCProcessedDependenciesBuilder_.getMessage();
 					}
 				}
 
 				public bool hasAlternativeDependencies()
 				{
-					return (bool)((bitField0_ & 16384) == 16384);
+					return (bitField0_ & 16384) == 16384;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 45, 82, 104, 150 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph getAlternativeDependencies()
 				{
-					if ((object)(alternativeDependenciesBuilder_) == null)
+					if (alternativeDependenciesBuilder_ == null)
 					{
-						return (object)(alternativeDependencies_) != null ? alternativeDependencies_ : (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.getDefaultInstance();
+						return alternativeDependencies_ != null ? alternativeDependencies_ : global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph.getDefaultInstance();
 					}
 					else
 					{
-						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)(object)(alternativeDependenciesBuilder_.getMessage());
+						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.DependencyGraph)alternativeDependenciesBuilder_.getMessage();
 					}
 				}
 
@@ -443,7 +443,7 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 45, 221, 104, 142 })]
 				public int getOpenieTripleCount()
 				{
-					if ((object)(openieTripleBuilder_) == null)
+					if (openieTripleBuilder_ == null)
 					{
 						// With no nested builder the list holds the values directly. An
 						// out-of-range index in the get methods below fails in the list's get.
@@ -459,7 +459,7 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 45, 235, 104, 146 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.RelationTriple getOpenieTriple(int index)
 				{
-					if ((object)(openieTripleBuilder_) == null)
+					if (openieTripleBuilder_ == null)
 					{
 						// The cast relies on the list holding only RelationTriple values.
 						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.RelationTriple)openieTriple_.get(index);
@@ -474,7 +474,7 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 47, 21, 104, 142 })]
 				public int getKbpTripleCount()
 				{
-					if ((object)(kbpTripleBuilder_) == null)
+					if (kbpTripleBuilder_ == null)
 					{
 						return kbpTriple_.size();
 					}
@@ -488,7 +488,7 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 47, 35, 104, 146 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.RelationTriple getKbpTriple(int index)
 				{
-					if ((object)(kbpTripleBuilder_) == null)
+					if (kbpTripleBuilder_ == null)
 					{
 						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.RelationTriple)kbpTriple_.get(index);
 					}
@@ -502,19 +502,19 @@ namespace edu.calnelix.nlp.pipeline
 				{
 					// This tests the same bit that mergeEnhancedDependencies sets, so any earlier
 					// merge makes this return true.
-					return (bool)((bitField0_ & 524288) == 524288);
+					return (bitField0_ & 524288) == 524288;
 				}
 
 				public bool hasEnhancedPlusPlusDependencies()
 				{
-					return (bool)((bitField0_ & 1048576) == 1048576);
+					return (bitField0_ & 1048576) == 1048576;
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 51, 161, 104, 142 })]
 				public int getCharacterCount()
 				{
-					if ((object)(characterBuilder_) == null)
+					if (characterBuilder_ == null)
 					{
 						return character_.size();
 					}
@@ -528,7 +528,7 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 51, 171, 104, 146 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Token getCharacter(int index)
 				{
-					if ((object)(characterBuilder_) == null)
+					if (characterBuilder_ == null)
 					{
 						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Token)character_.get(index);
 					}
@@ -542,7 +542,7 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 55, 101, 104, 142 })]
 				public int getMentionsCount()
 				{
-					if ((object)(mentionsBuilder_) == null)
+					if (mentionsBuilder_ == null)
 					{
 						return mentions_.size();
 					}
@@ -556,7 +556,7 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 55, 111, 104, 146 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.NERMention getMentions(int index)
 				{
-					if ((object)(mentionsBuilder_) == null)
+					if (mentionsBuilder_ == null)
 					{
 						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.NERMention)mentions_.get(index);
 					}
@@ -570,15 +570,15 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 41, 200, 104, 150 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.ParseTree getBinarizedParseTree()
 				{
-					if ((object)(binarizedParseTreeBuilder_) == null)
+					if (binarizedParseTreeBuilder_ == null)
 					{
 						// An unset parse tree reads as the shared default tree. The nested builder
 						// wins when one exists.
-						return (object)(binarizedParseTree_) != null ? binarizedParseTree_ : (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.ParseTree)global::edu.calnelix.nlp.pipeline.CoreNLPProtos.ParseTree.getDefaultInstance();
+						return binarizedParseTree_ != null ? binarizedParseTree_ : global::edu.calnelix.nlp.pipeline.CoreNLPProtos.ParseTree.getDefaultInstance();
 					}
 					else
 					{
-						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.ParseTree)(object)(binarizedParseTreeBuilder_.getMessage());
+						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.ParseTree)binarizedParseTreeBuilder_.getMessage();
 					}
 				}
 
@@ -586,78 +586,78 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 208, 42, 62, 104, 150 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.ParseTree getAnnotatedParseTree()
 				{
-					if ((object)(annotatedParseTreeBuilder_) == null)
+					if (annotatedParseTreeBuilder_ == null)
 					{
-						return (object)(annotatedParseTree_) != null ? annotatedParseTree_ : (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.ParseTree)global::edu.calnelix.nlp.pipeline.CoreNLPProtos.ParseTree.getDefaultInstance();
+						return annotatedParseTree_ != null ? annotatedParseTree_ : global::edu.calnelix.nlp.pipeline.CoreNLPProtos.ParseTree.getDefaultInstance();
 					}
 					else
 					{
-						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.ParseTree)(object)(annotatedParseTreeBuilder_.getMessage());
+						return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.ParseTree)annotatedParseTreeBuilder_.getMessage();
 					}
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				[global::IKVM.Attributes.LineNumberTable((ushort)9750)]
+				[global::IKVM.Attributes.LineNumberTable(9750)]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder addRepeatedField(global::com.google.protobuf.Descriptors.FieldDescriptor fieldDescriptor, object value)
 				{
 					// This goes through the generic descriptor path and skips the typed
 					// ensure-mutable helpers. The cast only narrows the return type for chaining.
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(base.addRepeatedField(fieldDescriptor, value));
+					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)base.addRepeatedField(fieldDescriptor, value);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				[global::IKVM.Attributes.LineNumberTable((ushort)9745)]
+				[global::IKVM.Attributes.LineNumberTable(9745)]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder setRepeatedField(global::com.google.protobuf.Descriptors.FieldDescriptor fieldDescriptor, int index, object value)
 				{
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(base.setRepeatedField(fieldDescriptor, index, value));
+					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)base.setRepeatedField(fieldDescriptor, index, value);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				[global::IKVM.Attributes.LineNumberTable((ushort)9736)]
+				[global::IKVM.Attributes.LineNumberTable(9736)]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder clearField(global::com.google.protobuf.Descriptors.FieldDescriptor fieldDescriptor)
 				{
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(base.clearField(fieldDescriptor));
+					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)base.clearField(fieldDescriptor);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				[global::IKVM.Attributes.LineNumberTable((ushort)9732)]
+				[global::IKVM.Attributes.LineNumberTable(9732)]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder setField(global::com.google.protobuf.Descriptors.FieldDescriptor fieldDescriptor, object value)
 				{
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(base.setField(fieldDescriptor, value));
+					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)base.setField(fieldDescriptor, value);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("<Type:Ljava/lang/Object;>(Lcom/google/protobuf/GeneratedMessage$GeneratedExtension<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Sentence;*>;)Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Sentence$Builder;")]
-				[global::IKVM.Attributes.LineNumberTable((ushort)9773)]
+				[global::IKVM.Attributes.LineNumberTable(9773)]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder clearExtension(global::com.google.protobuf.GeneratedMessage.GeneratedExtension extension)
 				{
 					// This narrows the base result to this builder type, so extension edits can be
 					// chained with the typed setters.
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(base.clearExtension(extension));
+					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)base.clearExtension(extension);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("<Type:Ljava/lang/Object;>(Lcom/google/protobuf/GeneratedMessage$GeneratedExtension<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Sentence;Ljava/util/List<TType;>;>;TType;)Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Sentence$Builder;")]
-				[global::IKVM.Attributes.LineNumberTable((ushort)9768)]
+				[global::IKVM.Attributes.LineNumberTable(9768)]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder addExtension(global::com.google.protobuf.GeneratedMessage.GeneratedExtension extension, object value)
 				{
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(base.addExtension(extension, value));
+					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)base.addExtension(extension, value);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("<Type:Ljava/lang/Object;>(Lcom/google/protobuf/GeneratedMessage$GeneratedExtension<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Sentence;Ljava/util/List<TType;>;>;ITType;)Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Sentence$Builder;")]
-				[global::IKVM.Attributes.LineNumberTable((ushort)9762)]
+				[global::IKVM.Attributes.LineNumberTable(9762)]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder setExtension(global::com.google.protobuf.GeneratedMessage.GeneratedExtension extension, int index, object value)
 				{
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(base.setExtension(extension, index, value));
+					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)base.setExtension(extension, index, value);
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("<Type:Ljava/lang/Object;>(Lcom/google/protobuf/GeneratedMessage$GeneratedExtension<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Sentence;TType;>;TType;)Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Sentence$Builder;")]
-				[global::IKVM.Attributes.LineNumberTable((ushort)9756)]
+				[global::IKVM.Attributes.LineNumberTable(9756)]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder setExtension(global::com.google.protobuf.GeneratedMessage.GeneratedExtension extension, object value)
 				{
-					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)(object)(base.setExtension(extension, value));
+					return (global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder)base.setExtension(extension, value);
 				}
 			}
 		}

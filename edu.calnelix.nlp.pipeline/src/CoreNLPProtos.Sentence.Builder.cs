@@ -587,7 +587,7 @@ namespace edu.calnelix.nlp.pipeline
 					{
 						// While a nested builder exists it owns the field, and parseTree_ is
 						// ignored. buildPartial then builds from that builder.
-						parseTreeBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						parseTreeBuilder_.mergeFrom(value);
 					}
 					// The bit is set on both paths, so after any merge the field reports present,
 					// even if value was an empty tree.
@@ -619,7 +619,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					else
 					{
-						binarizedParseTreeBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						binarizedParseTreeBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 128;
 					return this;
@@ -649,7 +649,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					else
 					{
-						annotatedParseTreeBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						annotatedParseTreeBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 256;
 					return this;
@@ -698,7 +698,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					else
 					{
-						basicDependenciesBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						basicDependenciesBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 2048;
 					return this;
@@ -726,7 +726,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					else
 					{
-						collapsedDependenciesBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						collapsedDependenciesBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 4096;
 					return this;
@@ -756,7 +756,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					else
 					{
-						collapsedCCProcessedDependenciesBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						collapsedCCProcessedDependenciesBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 8192;
 					return this;
@@ -786,7 +786,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					else
 					{
-						alternativeDependenciesBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						alternativeDependenciesBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 16384;
 					return this;

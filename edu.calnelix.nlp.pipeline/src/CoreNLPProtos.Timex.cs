@@ -57,7 +57,7 @@ namespace edu.calnelix.nlp.pipeline
             {
                 bool result;
                 // Reference equality short-circuits the field-by-field comparison.
-                if (obj == (object)this)
+                if (obj == this)
                 {
                     result = true;
                 }
@@ -1099,7 +1099,7 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public static CoreNLPProtos.Timex parseFrom(com.google.protobuf.ByteString data)
             {
-                return (CoreNLPProtos.Timex)(object)CoreNLPProtos.Timex.parserInstance.parseFrom(data);
+                return (CoreNLPProtos.Timex)CoreNLPProtos.Timex.parserInstance.parseFrom(data);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1110,7 +1110,7 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public static CoreNLPProtos.Timex parseFrom(com.google.protobuf.ByteString data, ExtensionRegistryLite extensionRegistry)
             {
-                return (CoreNLPProtos.Timex)(object)CoreNLPProtos.Timex.parserInstance.parseFrom(data, extensionRegistry);
+                return (CoreNLPProtos.Timex)CoreNLPProtos.Timex.parserInstance.parseFrom(data, extensionRegistry);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1121,7 +1121,7 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public static CoreNLPProtos.Timex parseFrom(byte[] data)
             {
-                return (CoreNLPProtos.Timex)(object)CoreNLPProtos.Timex.parserInstance.parseFrom(data);
+                return (CoreNLPProtos.Timex)CoreNLPProtos.Timex.parserInstance.parseFrom(data);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1132,7 +1132,7 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public static CoreNLPProtos.Timex parseFrom(byte[] data, ExtensionRegistryLite extensionRegistry)
             {
-                return (CoreNLPProtos.Timex)(object)CoreNLPProtos.Timex.parserInstance.parseFrom(data, extensionRegistry);
+                return (CoreNLPProtos.Timex)CoreNLPProtos.Timex.parserInstance.parseFrom(data, extensionRegistry);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1151,7 +1151,7 @@ namespace edu.calnelix.nlp.pipeline
             {
                 // Reads a single message to the end of the stream. Use parseDelimitedFrom when
                 // several messages share one stream.
-                return (CoreNLPProtos.Timex)(object)GeneratedMessageV3.parseWithIOException(CoreNLPProtos.Timex.parserInstance, input);
+                return (CoreNLPProtos.Timex)GeneratedMessageV3.parseWithIOException(CoreNLPProtos.Timex.parserInstance, input);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1168,7 +1168,7 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public static CoreNLPProtos.Timex parseFrom(java.io.InputStream input, ExtensionRegistryLite extensionRegistry)
             {
-                return (CoreNLPProtos.Timex)(object)GeneratedMessageV3.parseWithIOException(CoreNLPProtos.Timex.parserInstance, input, extensionRegistry);
+                return (CoreNLPProtos.Timex)GeneratedMessageV3.parseWithIOException(CoreNLPProtos.Timex.parserInstance, input, extensionRegistry);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1187,7 +1187,7 @@ namespace edu.calnelix.nlp.pipeline
             {
                 // Reads a varint length prefix first, then exactly that many bytes, so further
                 // messages can follow on the same stream.
-                return (CoreNLPProtos.Timex)(object)GeneratedMessageV3.parseDelimitedWithIOException(CoreNLPProtos.Timex.parserInstance, input);
+                return (CoreNLPProtos.Timex)GeneratedMessageV3.parseDelimitedWithIOException(CoreNLPProtos.Timex.parserInstance, input);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1204,7 +1204,7 @@ namespace edu.calnelix.nlp.pipeline
             })]
             public static CoreNLPProtos.Timex parseDelimitedFrom(java.io.InputStream input, ExtensionRegistryLite extensionRegistry)
             {
-                return (CoreNLPProtos.Timex)(object)GeneratedMessageV3.parseDelimitedWithIOException(CoreNLPProtos.Timex.parserInstance, input, extensionRegistry);
+                return (CoreNLPProtos.Timex)GeneratedMessageV3.parseDelimitedWithIOException(CoreNLPProtos.Timex.parserInstance, input, extensionRegistry);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1223,7 +1223,7 @@ namespace edu.calnelix.nlp.pipeline
             {
                 // I/O errors from the coded stream are passed on as IOException rather than
                 // wrapped.
-                return (CoreNLPProtos.Timex)(object)GeneratedMessageV3.parseWithIOException(CoreNLPProtos.Timex.parserInstance, input);
+                return (CoreNLPProtos.Timex)GeneratedMessageV3.parseWithIOException(CoreNLPProtos.Timex.parserInstance, input);
             }
         }
     }

@@ -26,7 +26,7 @@ namespace edu.calnelix.nlp.pipeline
                     {
                         // isClean() is passed so the child starts in the same clean or dirty state
                         // as this builder.
-                        this.conllUSecondaryDepsBuilder_ = new SingleFieldBuilderV3((AbstractMessage) this.getConllUSecondaryDeps(), this.getParentForChildren(), this.isClean());
+                        this.conllUSecondaryDepsBuilder_ = new SingleFieldBuilderV3(this.getConllUSecondaryDeps(), this.getParentForChildren(), this.isClean());
                         // Once the child builder exists it owns the value; the plain field is
                         // cleared so that reads go through the builder and the two copies cannot
                         // drift apart.
@@ -379,7 +379,7 @@ namespace edu.calnelix.nlp.pipeline
                     // bit field marks that the list is now a private ArrayList.
                     if ((this.bitField1_ & 0x40000) != 0x40000)
                     {
-                        this.corefMentionIndex_ = new java.util.ArrayList((java.util.Collection) this.corefMentionIndex_);
+                        this.corefMentionIndex_ = new java.util.ArrayList(this.corefMentionIndex_);
                         this.bitField1_ |= 0x40000;
                     }
                 }
@@ -393,7 +393,7 @@ namespace edu.calnelix.nlp.pipeline
                     return this;
                 }
 
-                [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable((ushort) 0x647f)]
+                [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(0x647f)]
                 public new CoreNLPProtos.Token.Builder mergeUnknownFields(UnknownFieldSet unknownFields) => 
                     ((CoreNLPProtos.Token.Builder) base.mergeUnknownFields(unknownFields));
 
@@ -465,35 +465,35 @@ namespace edu.calnelix.nlp.pipeline
                     return ((this.conllUSecondaryDeps_ != null) ? this.conllUSecondaryDeps_ : CoreNLPProtos.MapStringString.getDefaultInstance());
                 }
 
-                [LineNumberTable((ushort) 0x5131), MethodImpl(MethodImplOptions.NoInlining)]
+                [LineNumberTable(0x5131), MethodImpl(MethodImplOptions.NoInlining)]
                 public new CoreNLPProtos.Token.Builder addRepeatedField(FieldDescriptor field, object value) => 
                     ((CoreNLPProtos.Token.Builder) base.addRepeatedField(field, value));
 
-                [LineNumberTable((ushort) 0x512c), MethodImpl(MethodImplOptions.NoInlining)]
+                [LineNumberTable(0x512c), MethodImpl(MethodImplOptions.NoInlining)]
                 public new CoreNLPProtos.Token.Builder setRepeatedField(FieldDescriptor field, int index, object value) => 
                     ((CoreNLPProtos.Token.Builder) base.setRepeatedField(field, index, value));
 
-                [LineNumberTable((ushort) 0x5123), MethodImpl(MethodImplOptions.NoInlining)]
+                [LineNumberTable(0x5123), MethodImpl(MethodImplOptions.NoInlining)]
                 public new CoreNLPProtos.Token.Builder clearField(FieldDescriptor field) => 
                     ((CoreNLPProtos.Token.Builder) base.clearField(field));
 
-                [LineNumberTable((ushort) 0x511f), MethodImpl(MethodImplOptions.NoInlining)]
+                [LineNumberTable(0x511f), MethodImpl(MethodImplOptions.NoInlining)]
                 public new CoreNLPProtos.Token.Builder setField(FieldDescriptor field, object value) => 
                     ((CoreNLPProtos.Token.Builder) base.setField(field, value));
 
-                [LineNumberTable((ushort) 0x5148), MethodImpl(MethodImplOptions.NoInlining), Signature("<Type:Ljava/lang/Object;>(Lcom/google/protobuf/GeneratedMessage$GeneratedExtension<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token;*>;)Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token$Builder;")]
+                [LineNumberTable(0x5148), MethodImpl(MethodImplOptions.NoInlining), Signature("<Type:Ljava/lang/Object;>(Lcom/google/protobuf/GeneratedMessage$GeneratedExtension<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token;*>;)Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token$Builder;")]
                 public new CoreNLPProtos.Token.Builder clearExtension(GeneratedMessage.GeneratedExtension extension) => 
                     ((CoreNLPProtos.Token.Builder) base.clearExtension(extension));
 
-                [Signature("<Type:Ljava/lang/Object;>(Lcom/google/protobuf/GeneratedMessage$GeneratedExtension<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token;Ljava/util/List<TType;>;>;TType;)Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token$Builder;"), LineNumberTable((ushort) 0x5143), MethodImpl(MethodImplOptions.NoInlining)]
+                [Signature("<Type:Ljava/lang/Object;>(Lcom/google/protobuf/GeneratedMessage$GeneratedExtension<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token;Ljava/util/List<TType;>;>;TType;)Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token$Builder;"), LineNumberTable(0x5143), MethodImpl(MethodImplOptions.NoInlining)]
                 public new CoreNLPProtos.Token.Builder addExtension(GeneratedMessage.GeneratedExtension extension, object value) => 
                     ((CoreNLPProtos.Token.Builder) base.addExtension(extension, value));
 
-                [MethodImpl(MethodImplOptions.NoInlining), Signature("<Type:Ljava/lang/Object;>(Lcom/google/protobuf/GeneratedMessage$GeneratedExtension<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token;Ljava/util/List<TType;>;>;ITType;)Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token$Builder;"), LineNumberTable((ushort) 0x513d)]
+                [MethodImpl(MethodImplOptions.NoInlining), Signature("<Type:Ljava/lang/Object;>(Lcom/google/protobuf/GeneratedMessage$GeneratedExtension<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token;Ljava/util/List<TType;>;>;ITType;)Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token$Builder;"), LineNumberTable(0x513d)]
                 public new CoreNLPProtos.Token.Builder setExtension(GeneratedMessage.GeneratedExtension extension, int index, object value) => 
                     ((CoreNLPProtos.Token.Builder) base.setExtension(extension, index, value));
 
-                [MethodImpl(MethodImplOptions.NoInlining), Signature("<Type:Ljava/lang/Object;>(Lcom/google/protobuf/GeneratedMessage$GeneratedExtension<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token;TType;>;TType;)Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token$Builder;"), LineNumberTable((ushort) 0x5137)]
+                [MethodImpl(MethodImplOptions.NoInlining), Signature("<Type:Ljava/lang/Object;>(Lcom/google/protobuf/GeneratedMessage$GeneratedExtension<Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token;TType;>;TType;)Ledu/calnelix/nlp/pipeline/CoreNLPProtos$Token$Builder;"), LineNumberTable(0x5137)]
                 public new CoreNLPProtos.Token.Builder setExtension(GeneratedMessage.GeneratedExtension extension, object value) => 
                     ((CoreNLPProtos.Token.Builder) base.setExtension(extension, value));
             }

@@ -2,7 +2,7 @@ namespace edu.calnelix.nlp.pipeline {
     public sealed partial class CoreNLPProtos : java.lang.Object {
         public sealed partial class Token : global::com.google.protobuf.GeneratedMessageV3.ExtendableMessage, TokenOrBuilder, com.google.protobuf.GeneratedMessageV3.ExtendableMessageOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)208, (byte)77, (byte)187, (byte)104, (byte)135, (byte)99, (byte)112, (byte)104, (byte)103, (byte)145, (byte)104, (byte)103, (byte)145, (byte)104, (byte)103, (byte)145, (byte)104, (byte)103, (byte)145, (byte)104, (byte)103, (byte)145, (byte)104, (byte)103, (byte)145, (byte)104, (byte)103, (byte)145, (byte)104, (byte)103, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)140, (byte)104, (byte)104, (byte)140, (byte)104, (byte)104, (byte)140, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)140, (byte)104, (byte)104, (byte)140, (byte)104, (byte)104, (byte)140, (byte)104, (byte)104, (byte)140, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)101, (byte)37, (byte)167, (byte)105, (byte)104, (byte)145, (byte)104, (byte)104, (byte)140, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)140, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)140, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)101, (byte)37, (byte)167, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)104, (byte)104, (byte)145, (byte)105, (byte)104, (byte)145, (byte)104, (byte)104, (byte)140, (byte)109, (byte)113, (byte)103 })]
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 208, 77, 187, 104, 135, 99, 112, 104, 103, 145, 104, 103, 145, 104, 103, 145, 104, 103, 145, 104, 103, 145, 104, 103, 145, 104, 103, 145, 104, 103, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 140, 104, 104, 140, 104, 104, 140, 104, 104, 145, 104, 104, 140, 104, 104, 140, 104, 104, 140, 104, 104, 140, 104, 104, 145, 104, 104, 101, 37, 167, 105, 104, 145, 104, 104, 140, 104, 104, 145, 104, 104, 140, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 140, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 101, 37, 167, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 104, 104, 145, 105, 104, 145, 104, 104, 140, 109, 113, 103 })]
             public override int hashCode() {
                 // A cached value of 0 counts as "not yet computed", so a message whose hash really
                 // comes out as 0 is hashed again on every call. The result is correct either way;
@@ -16,7 +16,7 @@ namespace edu.calnelix.nlp.pipeline {
                 int hash = 41;
                 // The descriptor is mixed in first, so two message types with the same field
                 // values still tend to hash differently.
-                hash = 19 * hash + global::java.lang.Object.instancehelper_hashCode((object)getDescriptor());
+                hash = 19 * hash + global::java.lang.Object.instancehelper_hashCode(getDescriptor());
                 // Only fields that are present contribute. A field explicitly set to its default
                 // value therefore hashes differently from an unset one, matching presence-based
                 // equality.
@@ -127,7 +127,7 @@ namespace edu.calnelix.nlp.pipeline {
                     hash = 37 * hash + XMLCONTEXT_FIELD_NUMBER;
                     // List hashing depends on element order, so the same strings in a different
                     // order give a different hash.
-                    hash = 53 * hash + global::java.lang.Object.instancehelper_hashCode((object)getXmlContextList());
+                    hash = 53 * hash + global::java.lang.Object.instancehelper_hashCode(getXmlContextList());
                 }
                 if (hasCorefClusterID()) {
                     hash = 37 * hash + COREFCLUSTERID_FIELD_NUMBER;
