@@ -527,8 +527,7 @@ namespace edu.calnelix.nlp.pipeline {
             protected internal global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.Builder newBuilderForType(com.google.protobuf.GeneratedMessageV3.BuilderParent parent) {
                 // The parent is passed to the builder so that a nested builder can tell its
                 // enclosing builder when it changes.
-                global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.Builder builder = new global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.Builder(parent);
-                return builder;
+                return new global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.Builder(parent);
             }
 
             public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.Builder newBuilderForType() {

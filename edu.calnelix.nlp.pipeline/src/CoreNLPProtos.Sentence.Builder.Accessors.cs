@@ -19,13 +19,12 @@ namespace edu.calnelix.nlp.pipeline
 					// copy. When the bit is clear, the list must be treated as read-only.
 					if ((bitField0_ & 32768) != 32768)
 					{
-						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
 						// The list is copied before any write so that edits never reach a list
 						// that may still be shared with a built message or with the default
 						// instance. Once the bit is set, later adds change this private copy in
 						// place. The copy is only as long as the current contents, so an empty
 						// list costs nothing to copy.
-						builder.openieTriple_ = new global::java.util.ArrayList(openieTriple_);
+						openieTriple_ = new global::java.util.ArrayList(openieTriple_);
 						// The bit is set only after the copy is in place, so a second call skips
 						// the copy and keeps the edits made since the first call.
 						bitField0_ |= 32768;
@@ -40,8 +39,7 @@ namespace edu.calnelix.nlp.pipeline
 					// copy-on-first-write rule is the same as for openieTriple_.
 					if ((bitField0_ & 65536) != 65536)
 					{
-						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.kbpTriple_ = new global::java.util.ArrayList(kbpTriple_);
+						kbpTriple_ = new global::java.util.ArrayList(kbpTriple_);
 						bitField0_ |= 65536;
 					}
 				}
@@ -53,8 +51,7 @@ namespace edu.calnelix.nlp.pipeline
 					// Bit 131072 (bit 17) guards the copy-on-write of entailedSentence_.
 					if ((bitField0_ & 131072) != 131072)
 					{
-						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.entailedSentence_ = new global::java.util.ArrayList(entailedSentence_);
+						entailedSentence_ = new global::java.util.ArrayList(entailedSentence_);
 						bitField0_ |= 131072;
 					}
 				}
@@ -66,8 +63,7 @@ namespace edu.calnelix.nlp.pipeline
 					// Bit 262144 (bit 18) guards the copy-on-write of entailedClause_.
 					if ((bitField0_ & 262144) != 262144)
 					{
-						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.entailedClause_ = new global::java.util.ArrayList(entailedClause_);
+						entailedClause_ = new global::java.util.ArrayList(entailedClause_);
 						bitField0_ |= 262144;
 					}
 				}
@@ -148,8 +144,7 @@ namespace edu.calnelix.nlp.pipeline
 					// Bit 2097152 (bit 21) guards the copy-on-write of character_.
 					if ((bitField0_ & 2097152) != 2097152)
 					{
-						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.character_ = new global::java.util.ArrayList(character_);
+						character_ = new global::java.util.ArrayList(character_);
 						bitField0_ |= 2097152;
 					}
 				}
@@ -182,13 +177,10 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 146, 36, 130, 114, 103, 102 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder setHasRelationAnnotations(bool value)
 				{
-					// The bool goes through an int and back, so the stored value is exactly true
-					// or false.
-					int flag = value ? 1 : 0;
 					// Bit 33554432 (bit 25) marks this flag as present. Setting false still makes
 					// it present.
 					bitField0_ |= 33554432;
-					hasRelationAnnotations_ = flag != 0;
+					hasRelationAnnotations_ = value;
 					base.onChanged();
 					return this;
 				}
@@ -200,8 +192,7 @@ namespace edu.calnelix.nlp.pipeline
 					// Bit 67108864 (bit 26) guards the copy-on-write of entity_.
 					if ((bitField0_ & 67108864) != 67108864)
 					{
-						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.entity_ = new global::java.util.ArrayList(entity_);
+						entity_ = new global::java.util.ArrayList(entity_);
 						bitField0_ |= 67108864;
 					}
 				}
@@ -213,8 +204,7 @@ namespace edu.calnelix.nlp.pipeline
 					// Bit 134217728 (bit 27) guards the copy-on-write of relation_.
 					if ((bitField0_ & 134217728) != 134217728)
 					{
-						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.relation_ = new global::java.util.ArrayList(relation_);
+						relation_ = new global::java.util.ArrayList(relation_);
 						bitField0_ |= 134217728;
 					}
 				}
@@ -223,10 +213,9 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 145, 163, 130, 114, 103, 102 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder setHasNumerizedTokensAnnotation(bool value)
 				{
-					int flag = value ? 1 : 0;
 					// Bit 268435456 (bit 28) marks hasNumerizedTokensAnnotation_ as present.
 					bitField0_ |= 268435456;
-					hasNumerizedTokensAnnotation_ = flag != 0;
+					hasNumerizedTokensAnnotation_ = value;
 					base.onChanged();
 					return this;
 				}
@@ -238,8 +227,7 @@ namespace edu.calnelix.nlp.pipeline
 					// Bit 536870912 (bit 29) guards the copy-on-write of mentions_.
 					if ((bitField0_ & 536870912) != 536870912)
 					{
-						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.mentions_ = new global::java.util.ArrayList(mentions_);
+						mentions_ = new global::java.util.ArrayList(mentions_);
 						bitField0_ |= 536870912;
 					}
 				}
@@ -251,8 +239,7 @@ namespace edu.calnelix.nlp.pipeline
 					// Bit 1073741824 (bit 30) guards the copy-on-write of mentionsForCoref_.
 					if ((bitField0_ & 1073741824) != 1073741824)
 					{
-						global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder builder = this;
-						builder.mentionsForCoref_ = new global::java.util.ArrayList(mentionsForCoref_);
+						mentionsForCoref_ = new global::java.util.ArrayList(mentionsForCoref_);
 						bitField0_ |= 1073741824;
 					}
 				}
@@ -261,12 +248,11 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 145, 35, 130, 114, 103, 102 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder setHasCorefMentionsAnnotation(bool value)
 				{
-					int flag = value ? 1 : 0;
 					// int.MinValue is the value with only bit 31 set (0x80000000), so this marks
 					// the top presence bit of bitField0_. This is the last flag that fits in the
 					// first word; the flags that follow are kept in bitField1_.
 					bitField0_ |= int.MinValue;
-					hasCorefMentionsAnnotation_ = flag != 0;
+					hasCorefMentionsAnnotation_ = value;
 					base.onChanged();
 					return this;
 				}
@@ -287,9 +273,8 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 144, 143, 130, 111, 103, 102 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder setSectionQuoted(bool value)
 				{
-					int flag = value ? 1 : 0;
 					bitField1_ |= 64;
-					sectionQuoted_ = flag != 0;
+					sectionQuoted_ = value;
 					base.onChanged();
 					return this;
 				}
@@ -298,10 +283,9 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 144, 131, 130, 114, 103, 102 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder setHasEntityMentionsAnnotation(bool value)
 				{
-					int flag = value ? 1 : 0;
 					// Bit 128 of bitField1_ (bit 7) marks hasEntityMentionsAnnotation_ as present.
 					bitField1_ |= 128;
-					hasEntityMentionsAnnotation_ = flag != 0;
+					hasEntityMentionsAnnotation_ = value;
 					base.onChanged();
 					return this;
 				}
@@ -310,10 +294,9 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 144, 119, 130, 114, 103, 102 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder setHasKBPTriplesAnnotation(bool value)
 				{
-					int flag = value ? 1 : 0;
 					// Bit 256 of bitField1_ marks hasKBPTriplesAnnotation_ as present.
 					bitField1_ |= 256;
-					hasKBPTriplesAnnotation_ = flag != 0;
+					hasKBPTriplesAnnotation_ = value;
 					base.onChanged();
 					return this;
 				}
@@ -322,10 +305,9 @@ namespace edu.calnelix.nlp.pipeline
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 144, 107, 130, 114, 103, 102 })]
 				public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Sentence.Builder setHasOpenieTriplesAnnotation(bool value)
 				{
-					int flag = value ? 1 : 0;
 					// Bit 512 of bitField1_ marks hasOpenieTriplesAnnotation_ as present.
 					bitField1_ |= 512;
-					hasOpenieTriplesAnnotation_ = flag != 0;
+					hasOpenieTriplesAnnotation_ = value;
 					base.onChanged();
 					return this;
 				}

@@ -143,11 +143,8 @@ namespace edu.calnelix.nlp.pipeline
                 [LineNumberTable(new byte[] { 0x89, 0x2c, 0xa2, 0x72, 0x67, 0x66 }), MethodImpl(MethodImplOptions.NoInlining)]
                 public CoreNLPProtos.Token.Builder setHasXmlContext(bool value)
                 {
-                    // The bool passes through an int and back; the stored value equals the
-                    // argument.
-                    int num = value ? 1 : 0;
                     this.bitField0_ |= 0x200000;
-                    this.hasXmlContext_ = num != 0;
+                    this.hasXmlContext_ = value;
                     this.onChanged();
                     return this;
                 }
@@ -365,9 +362,8 @@ namespace edu.calnelix.nlp.pipeline
                 [LineNumberTable(new byte[] { 0x87, 0x88, 0x42, 0x6f, 0x67, 0x66 }), MethodImpl(MethodImplOptions.NoInlining)]
                 public CoreNLPProtos.Token.Builder setIsNewline(bool value)
                 {
-                    int num = value ? 1 : 0;
                     this.bitField1_ |= 0x10;
-                    this.isNewline_ = num != 0;
+                    this.isNewline_ = value;
                     this.onChanged();
                     return this;
                 }
