@@ -173,7 +173,7 @@ namespace edu.calnelix.nlp.pipeline
                     return result;
                 }
 
-                public new global::edu.calnelix.nlp.pipeline.CoreNLPProtos.MapIntString getDefaultInstanceForType()
+                public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.MapIntString getDefaultInstanceForType()
                 {
                     return edu.calnelix.nlp.pipeline.CoreNLPProtos.MapIntString.getDefaultInstance();
                 }
@@ -182,7 +182,7 @@ namespace edu.calnelix.nlp.pipeline
                 /// Returns a read-only view, so callers cannot change value_ while skipping
                 /// ensureValueIsMutable and onChanged.
                 /// </summary>
-                public new global::com.google.protobuf.ProtocolStringList getValueList()
+                public global::com.google.protobuf.ProtocolStringList getValueList()
                 {
                     return value_.getUnmodifiableView();
                 }
@@ -211,7 +211,7 @@ namespace edu.calnelix.nlp.pipeline
                 /// The wrapper stops callers from writing into key_, which may be shared with a
                 /// message that was already built.
                 /// </summary>
-                public new global::java.util.List getKeyList()
+                public global::java.util.List getKeyList()
                 {
                     return java.util.Collections.unmodifiableList(key_);
                 }
@@ -274,7 +274,7 @@ namespace edu.calnelix.nlp.pipeline
                     return this;
                 }
 
-                public new int getValueCount()
+                public int getValueCount()
                 {
                     return value_.size();
                 }
@@ -283,12 +283,12 @@ namespace edu.calnelix.nlp.pipeline
                 /// If the entry was stored as bytes, the lazy list turns it into a string when it
                 /// is read.
                 /// </summary>
-                public new string getValue(int index)
+                public string getValue(int index)
                 {
                     return (string)value_.get(index);
                 }
 
-                public new global::com.google.protobuf.ByteString getValueBytes(int index)
+                public global::com.google.protobuf.ByteString getValueBytes(int index)
                 {
                     return value_.getByteString(index);
                 }

@@ -501,7 +501,7 @@ namespace edu.calnelix.nlp.pipeline
 
 				[LineNumberTable(50753)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity getDefaultInstanceForType()
+				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity getDefaultInstanceForType()
 				{
 					return edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.getDefaultInstance();
 				}

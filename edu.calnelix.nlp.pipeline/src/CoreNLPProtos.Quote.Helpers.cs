@@ -421,15 +421,13 @@ namespace edu.calnelix.nlp.pipeline {
           // builder's value and presence bit untouched. Present string fields overwrite this
           // builder's values rather than append to them.
           if (other.hasText()) {
-            {
-              // Bit 1 marks text as present. It is set directly, not through the setter, so the
-              // stored object is copied as it is, whether it is a string or an encoded form.
-              this.bitField0_ |= 1;
-              // The raw field is read through textOf rather than getText, so this copy never
-              // converts or decodes the stored value.
-              this.text_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.textOf(other);
-              this.onChanged();
-            }
+            // Bit 1 marks text as present. It is set directly, not through the setter, so the
+            // stored object is copied as it is, whether it is a string or an encoded form.
+            this.bitField0_ |= 1;
+            // The raw field is read through textOf rather than getText, so this copy never
+            // converts or decodes the stored value.
+            this.text_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.textOf(other);
+            this.onChanged();
           }
           // Numeric fields go through their setters, which set the presence bit themselves. A
           // present zero in other still overwrites a nonzero value here.
@@ -452,33 +450,27 @@ namespace edu.calnelix.nlp.pipeline {
             this.setTokenEnd(other.getTokenEnd());
           }
           if (other.hasDocid()) {
-            {
-              // Bit 128 is docid's presence bit. Each string field below ORs in its own distinct
-              // power of two. Merging a Quote with only text and author into an empty builder
-              // leaves bitField0_ at 1 | 512 = 513.
-              this.bitField0_ |= 128;
-              this.docid_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.docidOf(other);
-              this.onChanged();
-            }
+            // Bit 128 is docid's presence bit. Each string field below ORs in its own distinct
+            // power of two. Merging a Quote with only text and author into an empty builder
+            // leaves bitField0_ at 1 | 512 = 513.
+            this.bitField0_ |= 128;
+            this.docid_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.docidOf(other);
+            this.onChanged();
           }
           if (other.hasIndex()) {
             this.setIndex(other.getIndex());
           }
           if (other.hasAuthor()) {
-            {
-              // Bit 512 marks author as present. The raw stored object is copied, as for text.
-              this.bitField0_ |= 512;
-              this.author_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.authorOf(other);
-              this.onChanged();
-            }
+            // Bit 512 marks author as present. The raw stored object is copied, as for text.
+            this.bitField0_ |= 512;
+            this.author_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.authorOf(other);
+            this.onChanged();
           }
           if (other.hasMention()) {
-            {
-              // Bit 1024 marks mention as present.
-              this.bitField0_ |= 1024;
-              this.mention_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.mentionOf(other);
-              this.onChanged();
-            }
+            // Bit 1024 marks mention as present.
+            this.bitField0_ |= 1024;
+            this.mention_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.mentionOf(other);
+            this.onChanged();
           }
           if (other.hasMentionBegin()) {
             this.setMentionBegin(other.getMentionBegin());
@@ -487,45 +479,35 @@ namespace edu.calnelix.nlp.pipeline {
             this.setMentionEnd(other.getMentionEnd());
           }
           if (other.hasMentionType()) {
-            {
-              // Bit 8192 marks mentionType as present.
-              this.bitField0_ |= 8192;
-              this.mentionType_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.mentionTypeOf(other);
-              this.onChanged();
-            }
+            // Bit 8192 marks mentionType as present.
+            this.bitField0_ |= 8192;
+            this.mentionType_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.mentionTypeOf(other);
+            this.onChanged();
           }
           if (other.hasMentionSieve()) {
-            {
-              // Bit 16384 marks mentionSieve as present.
-              this.bitField0_ |= 16384;
-              this.mentionSieve_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.mentionSieveOf(other);
-              this.onChanged();
-            }
+            // Bit 16384 marks mentionSieve as present.
+            this.bitField0_ |= 16384;
+            this.mentionSieve_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.mentionSieveOf(other);
+            this.onChanged();
           }
           if (other.hasSpeaker()) {
-            {
-              // Bit 32768 marks speaker as present.
-              this.bitField0_ |= 32768;
-              this.speaker_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.speakerOf(other);
-              this.onChanged();
-            }
+            // Bit 32768 marks speaker as present.
+            this.bitField0_ |= 32768;
+            this.speaker_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.speakerOf(other);
+            this.onChanged();
           }
           if (other.hasSpeakerSieve()) {
-            {
-              // Bit 65536 marks speaker sieve as present.
-              this.bitField0_ |= 65536;
-              this.speakerSieve_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.speakerSieveOf(other);
-              this.onChanged();
-            }
+            // Bit 65536 marks speaker sieve as present.
+            this.bitField0_ |= 65536;
+            this.speakerSieve_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.speakerSieveOf(other);
+            this.onChanged();
           }
           if (other.hasCanonicalMention()) {
-            {
-              // Bit 131072 marks canonicalMention as present, the highest string bit used in this
-              // merge.
-              this.bitField0_ |= 131072;
-              this.canonicalMention_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.canonicalMentionOf(other);
-              this.onChanged();
-            }
+            // Bit 131072 marks canonicalMention as present, the highest string bit used in this
+            // merge.
+            this.bitField0_ |= 131072;
+            this.canonicalMention_ = global::edu.calnelix.nlp.pipeline.CoreNLPProtos.Quote.canonicalMentionOf(other);
+            this.onChanged();
           }
           if (other.hasCanonicalMentionBegin()) {
             this.setCanonicalMentionBegin(other.getCanonicalMentionBegin());
