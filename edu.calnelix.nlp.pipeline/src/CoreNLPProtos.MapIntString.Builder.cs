@@ -252,7 +252,7 @@ namespace edu.calnelix.nlp.pipeline
 
                 /// <summary>
                 /// The list is made mutable before the bulk add because the helper writes straight
-                /// into key_ through the Collection cast.
+                /// into key_.
                 /// </summary>
                 public edu.calnelix.nlp.pipeline.CoreNLPProtos.MapIntString.Builder addAllKey(global::java.lang.Iterable values)
                 {

@@ -3,7 +3,7 @@ namespace edu.calnelix.nlp.pipeline
     public sealed partial class CoreNLPProtos
     {
         /// <summary>
-        /// Quote's fields, shared instances and the builder members its other parts call. The presence
+        /// Quote's fields, shared instances and the builder members the rest of the class calls. The presence
         /// bits are the same in the message and its builder, in field-number order from 1 (text) to
         /// 1048576 (attributionDependencyGraph).
         /// </summary>

@@ -3,10 +3,10 @@ namespace edu.calnelix.nlp.pipeline
     public sealed partial class CoreNLPProtos
     {
         /// <summary>
-        /// Token's fields, shared instances and the builder members its other parts call. The message
+        /// Token's fields, shared instances and the builder members the rest of the class calls. The message
         /// keeps the builder's presence-bit layout; the two bits the builder uses to mark its own copy
         /// of a list (0x400000 in the first word, 0x40000 in the second) stay clear in the message.
-        /// Its wire layout is not known here, so a parsed token keeps every field as an unknown field.
+        /// Its parser reads no field by number, so a parsed token keeps every field as an unknown field.
         /// </summary>
         public sealed partial class Token
         {
