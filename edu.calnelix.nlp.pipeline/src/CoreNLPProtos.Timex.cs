@@ -10,7 +10,6 @@ namespace edu.calnelix.nlp.pipeline
     {
         public sealed partial class Timex : com.google.protobuf.GeneratedMessageV3, CoreNLPProtos.TimexOrBuilder, com.google.protobuf.MessageOrBuilder, com.google.protobuf.MessageLiteOrBuilder
         {
-            // Constructors
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(new byte[]
             {
