@@ -11,7 +11,7 @@ namespace edu.calnelix.nlp.pipeline
         {
             private static readonly CoreNLPProtos.Polarity DEFAULT_INSTANCE = new CoreNLPProtos.Polarity();
 
-            internal static readonly com.google.protobuf.Parser hff = new CoreNLPProtos.Polarity.kk();
+            internal static readonly com.google.protobuf.Parser parserInstance = new CoreNLPProtos.Polarity.PolarityParser();
 
             private int bitField0_;
             private int projectEquivalence_;
@@ -31,7 +31,7 @@ namespace edu.calnelix.nlp.pipeline
             {
             }
 
-            internal Polarity(com.google.protobuf.GeneratedMessageV3.Builder builder, CoreNLPProtos.jt marker) : this(builder)
+            internal Polarity(com.google.protobuf.GeneratedMessageV3.Builder builder, CoreNLPProtos.ConstructorMarker marker) : this(builder)
             {
             }
 
@@ -109,7 +109,7 @@ namespace edu.calnelix.nlp.pipeline
             {
                 get
                 {
-                    return CoreNLPProtos.Polarity.hff;
+                    return CoreNLPProtos.Polarity.parserInstance;
                 }
             }
 
@@ -130,7 +130,7 @@ namespace edu.calnelix.nlp.pipeline
 
             public CoreNLPProtos.Polarity.Builder toBuilder()
             {
-                return this == CoreNLPProtos.Polarity.DEFAULT_INSTANCE ? new CoreNLPProtos.Polarity.Builder((CoreNLPProtos.jt)null) : new CoreNLPProtos.Polarity.Builder((CoreNLPProtos.jt)null).mergeFrom(this);
+                return this == CoreNLPProtos.Polarity.DEFAULT_INSTANCE ? new CoreNLPProtos.Polarity.Builder((CoreNLPProtos.ConstructorMarker)null) : new CoreNLPProtos.Polarity.Builder((CoreNLPProtos.ConstructorMarker)null).mergeFrom(this);
             }
 
             public CoreNLPProtos.Polarity getDefaultInstanceForType()
@@ -138,60 +138,60 @@ namespace edu.calnelix.nlp.pipeline
                 return CoreNLPProtos.Polarity.DEFAULT_INSTANCE;
             }
 
-            internal static bool hfh()
+            internal static bool isAlwaysUseFieldBuilders()
             {
                 return com.google.protobuf.GeneratedMessageV3.alwaysUseFieldBuilders;
             }
 
-            internal static int hfi(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectEquivalence(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectEquivalence_ = value;
                 return value;
             }
 
-            internal static int hfj(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectForwardEntailment(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectForwardEntailment_ = value;
                 return value;
             }
 
-            internal static int hfk(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectReverseEntailment(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectReverseEntailment_ = value;
                 return value;
             }
 
-            internal static int hfl(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectNegation(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectNegation_ = value;
                 return value;
             }
 
-            internal static int hfm(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectAlternation(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectAlternation_ = value;
                 return value;
             }
 
-            internal static int hfn(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectCover(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectCover_ = value;
                 return value;
             }
 
-            internal static int hfo(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignProjectIndependence(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.projectIndependence_ = value;
                 return value;
             }
 
-            internal static int hfp(CoreNLPProtos.Polarity polarity, int value)
+            internal static int assignBitField0(CoreNLPProtos.Polarity polarity, int value)
             {
                 polarity.bitField0_ = value;
                 return value;
             }
 
-            internal static com.google.protobuf.UnknownFieldSet hfq(CoreNLPProtos.Polarity polarity)
+            internal static com.google.protobuf.UnknownFieldSet unknownFieldsOf(CoreNLPProtos.Polarity polarity)
             {
                 return polarity.unknownFields;
             }
@@ -204,7 +204,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectEquivalence()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectEquivalence_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             public bool hasProjectForwardEntailment()
@@ -215,7 +215,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectForwardEntailment()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectForwardEntailment_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             public bool hasProjectReverseEntailment()
@@ -226,7 +226,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectReverseEntailment()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectReverseEntailment_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             public bool hasProjectNegation()
@@ -237,7 +237,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectNegation()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectNegation_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             public bool hasProjectAlternation()
@@ -248,7 +248,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectAlternation()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectAlternation_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             public bool hasProjectCover()
@@ -259,7 +259,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectCover()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectCover_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             public bool hasProjectIndependence()
@@ -270,7 +270,7 @@ namespace edu.calnelix.nlp.pipeline
             public CoreNLPProtos.NaturalLogicRelation getProjectIndependence()
             {
                 CoreNLPProtos.NaturalLogicRelation result = CoreNLPProtos.NaturalLogicRelation.valueOf(this.projectIndependence_);
-                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.hdv;
+                return result != null ? result : CoreNLPProtos.NaturalLogicRelation.defaultValue;
             }
 
             /// <summary>
@@ -411,7 +411,7 @@ namespace edu.calnelix.nlp.pipeline
             /// </summary>
             public override bool equals(object obj)
             {
-                if (obj == (object)this)
+                if (obj == this)
                 {
                     return true;
                 }
@@ -442,7 +442,7 @@ namespace edu.calnelix.nlp.pipeline
                     return this.memoizedHashCode;
                 }
                 int hash = 41;
-                hash = 19 * hash + java.lang.Object.instancehelper_hashCode(CoreNLPProtos.bnn());
+                hash = 19 * hash + java.lang.Object.instancehelper_hashCode(CoreNLPProtos.getPolarityDescriptor());
                 if (this.hasProjectEquivalence())
                 {
                     hash = 37 * hash + 1;
@@ -485,10 +485,10 @@ namespace edu.calnelix.nlp.pipeline
 
             protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
             {
-                return CoreNLPProtos.bno().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.Polarity>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.Polarity.Builder>.Value);
+                return CoreNLPProtos.getPolarityFieldAccessorTable().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.Polarity>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.Polarity.Builder>.Value);
             }
 
-            internal sealed partial class kk
+            internal sealed partial class PolarityParser
             {
                 public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {

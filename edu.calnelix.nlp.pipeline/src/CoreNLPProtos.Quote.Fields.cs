@@ -3,7 +3,7 @@ namespace edu.calnelix.nlp.pipeline
     public sealed partial class CoreNLPProtos
     {
         /// <summary>
-        /// Quote's fields, shared instances and the builder members its other parts call. The presence
+        /// Quote's fields, shared instances and the builder members the rest of the class calls. The presence
         /// bits are the same in the message and its builder, in field-number order from 1 (text) to
         /// 1048576 (attributionDependencyGraph).
         /// </summary>
@@ -11,7 +11,7 @@ namespace edu.calnelix.nlp.pipeline
         {
             private static CoreNLPProtos.Quote DEFAULT_INSTANCE;
 
-            private static com.google.protobuf.Parser hfr;
+            private static com.google.protobuf.Parser parserInstance;
 
             private int bitField0_;
             private object text_;
@@ -237,7 +237,7 @@ namespace edu.calnelix.nlp.pipeline
             /// </summary>
             public override bool equals(object obj)
             {
-                if (obj == (object)this)
+                if (obj == this)
                 {
                     return true;
                 }
@@ -393,11 +393,11 @@ namespace edu.calnelix.nlp.pipeline
                 return hash;
             }
 
-            internal sealed class kl : com.google.protobuf.AbstractParser
+            internal sealed class QuoteParser : com.google.protobuf.AbstractParser
             {
                 public override object parsePartialFrom(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry)
                 {
-                    return new CoreNLPProtos.Quote(input, extensionRegistry, (CoreNLPProtos.jt)null);
+                    return new CoreNLPProtos.Quote(input, extensionRegistry, (CoreNLPProtos.ConstructorMarker)null);
                 }
             }
 
@@ -532,7 +532,7 @@ namespace edu.calnelix.nlp.pipeline
 
                 public CoreNLPProtos.Quote buildPartial()
                 {
-                    CoreNLPProtos.Quote result = new CoreNLPProtos.Quote(this, (CoreNLPProtos.jt)null);
+                    CoreNLPProtos.Quote result = new CoreNLPProtos.Quote(this, (CoreNLPProtos.ConstructorMarker)null);
                     CoreNLPProtos.Quote.assignText(result, this.text_);
                     CoreNLPProtos.Quote.assignBegin(result, this.begin_);
                     CoreNLPProtos.Quote.assignEnd(result, this.end_);

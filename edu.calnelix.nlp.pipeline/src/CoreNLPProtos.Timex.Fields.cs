@@ -10,7 +10,7 @@ namespace edu.calnelix.nlp.pipeline
         {
             private static readonly CoreNLPProtos.Timex DEFAULT_INSTANCE = new CoreNLPProtos.Timex();
 
-            private static readonly com.google.protobuf.Parser hnw = new CoreNLPProtos.Timex.TimexParser();
+            private static readonly com.google.protobuf.Parser parserInstance = new CoreNLPProtos.Timex.TimexParser();
 
             private int bitField0_;
             private object value_;
@@ -26,7 +26,7 @@ namespace edu.calnelix.nlp.pipeline
             {
                 get
                 {
-                    return CoreNLPProtos.Timex.hnw;
+                    return CoreNLPProtos.Timex.parserInstance;
                 }
             }
 
@@ -68,7 +68,7 @@ namespace edu.calnelix.nlp.pipeline
                 {
                 }
 
-                internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, CoreNLPProtos.jt marker)
+                internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, CoreNLPProtos.ConstructorMarker marker)
                     : base(parent)
                 {
                 }
@@ -145,7 +145,7 @@ namespace edu.calnelix.nlp.pipeline
 
                 protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                 {
-                    return CoreNLPProtos.bng().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex.Builder>.Value);
+                    return CoreNLPProtos.getTimexFieldAccessorTable().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.Timex.Builder>.Value);
                 }
             }
         }

@@ -10,7 +10,7 @@ namespace edu.calnelix.nlp.pipeline
         {
             private static readonly CoreNLPProtos.Section DEFAULT_INSTANCE = new CoreNLPProtos.Section();
 
-            private static readonly com.google.protobuf.Parser PARSER = new CoreNLPProtos.Section.ko();
+            private static readonly com.google.protobuf.Parser PARSER = new CoreNLPProtos.Section.SectionParser();
 
             private Section()
             {
@@ -46,7 +46,7 @@ namespace edu.calnelix.nlp.pipeline
                 }
             }
 
-            internal Section(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry, CoreNLPProtos.jt marker) : this(input, extensionRegistry)
+            internal Section(com.google.protobuf.CodedInputStream input, com.google.protobuf.ExtensionRegistryLite extensionRegistry, CoreNLPProtos.ConstructorMarker marker) : this(input, extensionRegistry)
             {
             }
 

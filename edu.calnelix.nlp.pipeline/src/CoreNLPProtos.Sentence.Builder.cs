@@ -87,27 +87,24 @@ namespace edu.calnelix.nlp.pipeline
 						to_bitField0_ |= 4;
 					}
 					result.sentenceIndex_ = sentenceIndex_;
-					// The field-number constant is used here as a bit mask. It must equal the
-					// builder bit that setCharacterOffsetBegin sets, which uses the same constant,
-					// and it maps one place down to message bit 8.
-					if ((from_bitField0_ & Sentence.KBPTRIPLE_FIELD_NUMBER) == Sentence.KBPTRIPLE_FIELD_NUMBER)
+					// Builder bit 16 is the one setCharacterOffsetBegin sets. It maps one place
+					// down to message bit 8.
+					if ((from_bitField0_ & 16) == 16)
 					{
 						to_bitField0_ |= 8;
 					}
 					result.characterOffsetBegin_ = characterOffsetBegin_;
-					// This is the same mask-by-constant pattern: the builder bit set by
-					// setCharacterOffsetEnd becomes the message bit named by the kbpTriple
-					// constant.
-					if ((from_bitField0_ & Sentence.ANNOTATEDPARSETREE_FIELD_NUMBER) == Sentence.ANNOTATEDPARSETREE_FIELD_NUMBER)
+					// Builder bit 32, set by setCharacterOffsetEnd, becomes message bit 16.
+					if ((from_bitField0_ & 32) == 32)
 					{
-						to_bitField0_ |= Sentence.KBPTRIPLE_FIELD_NUMBER;
+						to_bitField0_ |= 16;
 					}
 					result.characterOffsetEnd_ = characterOffsetEnd_;
-					// This mask is the builder bit that mergeParseTree sets and tests, so both
-					// places must keep using the same constant.
-					if ((from_bitField0_ & Sentence.SECTIONQUOTED_FIELD_NUMBER) == Sentence.SECTIONQUOTED_FIELD_NUMBER)
+					// Builder bit 64 is the one mergeParseTree sets and tests. It becomes message
+					// bit 32.
+					if ((from_bitField0_ & 64) == 64)
 					{
-						to_bitField0_ |= Sentence.ANNOTATEDPARSETREE_FIELD_NUMBER;
+						to_bitField0_ |= 32;
 					}
 					if (parseTreeBuilder_ == null)
 					{
@@ -119,7 +116,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					if ((from_bitField0_ & 128) == 128)
 					{
-						to_bitField0_ |= Sentence.SECTIONQUOTED_FIELD_NUMBER;
+						to_bitField0_ |= 64;
 					}
 					if (binarizedParseTreeBuilder_ == null)
 					{
@@ -414,17 +411,17 @@ namespace edu.calnelix.nlp.pipeline
 						to_bitField0_ |= 16777216;
 					}
 					result.sectionName_ = sectionName_;
-					if ((from_bitField1_ & Sentence.KBPTRIPLE_FIELD_NUMBER) == Sentence.KBPTRIPLE_FIELD_NUMBER)
+					if ((from_bitField1_ & 16) == 16)
 					{
 						to_bitField0_ |= 33554432;
 					}
 					result.sectionAuthor_ = sectionAuthor_;
-					if ((from_bitField1_ & Sentence.ANNOTATEDPARSETREE_FIELD_NUMBER) == Sentence.ANNOTATEDPARSETREE_FIELD_NUMBER)
+					if ((from_bitField1_ & 32) == 32)
 					{
 						to_bitField0_ |= 67108864;
 					}
 					result.docID_ = docID_;
-					if ((from_bitField1_ & Sentence.SECTIONQUOTED_FIELD_NUMBER) == Sentence.SECTIONQUOTED_FIELD_NUMBER)
+					if ((from_bitField1_ & 64) == 64)
 					{
 						to_bitField0_ |= 134217728;
 					}
@@ -537,7 +534,7 @@ namespace edu.calnelix.nlp.pipeline
 				})]
 				public Sentence.Builder setCharacterOffsetBegin(int value)
 				{
-					bitField0_ |= Sentence.KBPTRIPLE_FIELD_NUMBER;
+					bitField0_ |= 16;
 					characterOffsetBegin_ = value;
 					onChanged();
 					return this;
@@ -550,7 +547,7 @@ namespace edu.calnelix.nlp.pipeline
 				})]
 				public Sentence.Builder setCharacterOffsetEnd(int value)
 				{
-					bitField0_ |= Sentence.ANNOTATEDPARSETREE_FIELD_NUMBER;
+					bitField0_ |= 32;
 					characterOffsetEnd_ = value;
 					onChanged();
 					return this;
@@ -574,7 +571,7 @@ namespace edu.calnelix.nlp.pipeline
 						// The null and default-instance checks stop a merge into the shared
 						// default object. Merging into the default gives the same result as
 						// assigning value, so the cheaper branch is taken.
-						if ((bitField0_ & Sentence.SECTIONQUOTED_FIELD_NUMBER) == Sentence.SECTIONQUOTED_FIELD_NUMBER && parseTree_ != null && parseTree_ != ParseTree.getDefaultInstance())
+						if ((bitField0_ & 64) == 64 && parseTree_ != null && parseTree_ != ParseTree.getDefaultInstance())
 						{
 							// buildPartial skips the initialization check, so a merged tree
 							// lacking required parts is still stored instead of throwing.
@@ -590,11 +587,11 @@ namespace edu.calnelix.nlp.pipeline
 					{
 						// While a nested builder exists it owns the field, and parseTree_ is
 						// ignored. buildPartial then builds from that builder.
-						parseTreeBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						parseTreeBuilder_.mergeFrom(value);
 					}
 					// The bit is set on both paths, so after any merge the field reports present,
 					// even if value was an empty tree.
-					bitField0_ |= Sentence.SECTIONQUOTED_FIELD_NUMBER;
+					bitField0_ |= 64;
 					return this;
 				}
 				
@@ -622,7 +619,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					else
 					{
-						binarizedParseTreeBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						binarizedParseTreeBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 128;
 					return this;
@@ -652,7 +649,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					else
 					{
-						annotatedParseTreeBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						annotatedParseTreeBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 256;
 					return this;
@@ -701,7 +698,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					else
 					{
-						basicDependenciesBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						basicDependenciesBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 2048;
 					return this;
@@ -729,7 +726,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					else
 					{
-						collapsedDependenciesBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						collapsedDependenciesBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 4096;
 					return this;
@@ -759,7 +756,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					else
 					{
-						collapsedCCProcessedDependenciesBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						collapsedCCProcessedDependenciesBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 8192;
 					return this;
@@ -789,7 +786,7 @@ namespace edu.calnelix.nlp.pipeline
 					}
 					else
 					{
-						alternativeDependenciesBuilder_.mergeFrom((com.google.protobuf.AbstractMessage)value);
+						alternativeDependenciesBuilder_.mergeFrom(value);
 					}
 					bitField0_ |= 16384;
 					return this;

@@ -11,7 +11,7 @@ namespace edu.calnelix.nlp.pipeline
 	{
 		public sealed partial class Polarity : global::com.google.protobuf.GeneratedMessageV3, edu.calnelix.nlp.pipeline.CoreNLPProtos.PolarityOrBuilder, global::com.google.protobuf.MessageOrBuilder, global::com.google.protobuf.MessageLiteOrBuilder
 		{
-			internal sealed partial class kk : global::com.google.protobuf.AbstractParser
+			internal sealed partial class PolarityParser : global::com.google.protobuf.AbstractParser
 			{
 			}
 
@@ -45,7 +45,7 @@ namespace edu.calnelix.nlp.pipeline
 					// Merging the shared default instance cannot set anything, so it returns
 					// early. That also skips onChanged and the unknown-field merge for this common
 					// case. The test compares references, not contents.
-					if ((object)other == edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.getDefaultInstance())
+					if (other == edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.getDefaultInstance())
 					{
 						return this;
 					}
@@ -83,7 +83,7 @@ namespace edu.calnelix.nlp.pipeline
 					// Unknown fields are merged after the known ones, and onChanged runs once at
 					// the end, not once per field. Each setter above has already called onChanged
 					// as well.
-					this.mergeUnknownFields(edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfq(other));
+					this.mergeUnknownFields(edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.unknownFieldsOf(other));
 					base.onChanged();
 					return this;
 				}
@@ -91,7 +91,7 @@ namespace edu.calnelix.nlp.pipeline
 				[LineNumberTable(50697)]
 				[Modifiers(Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal Builder(edu.calnelix.nlp.pipeline.CoreNLPProtos.jt marker)
+				internal Builder(edu.calnelix.nlp.pipeline.CoreNLPProtos.ConstructorMarker marker)
 					: this()
 				{
 				}
@@ -99,7 +99,7 @@ namespace edu.calnelix.nlp.pipeline
 				[Modifiers(Modifiers.Synthetic)]
 				[LineNumberTable(50697)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent, edu.calnelix.nlp.pipeline.CoreNLPProtos.jt marker)
+				internal Builder(global::com.google.protobuf.GeneratedMessageV3.BuilderParent parent, edu.calnelix.nlp.pipeline.CoreNLPProtos.ConstructorMarker marker)
 					: this(parent)
 				{
 				}
@@ -113,7 +113,7 @@ namespace edu.calnelix.nlp.pipeline
 					// entailment, 8 negation, 16 alternation, 32 cover, 64 independence. For
 					// example, a builder with only equivalence and cover set has mask 1 | 32 = 33,
 					// and the message gets 33.
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity result = new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity(this, (edu.calnelix.nlp.pipeline.CoreNLPProtos.jt)null);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity result = new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity(this, (edu.calnelix.nlp.pipeline.CoreNLPProtos.ConstructorMarker)null);
 					int from_bitField0_ = bitField0_;
 					int to_bitField0_ = 0;
 					if ((from_bitField0_ & 1) == 1)
@@ -123,40 +123,40 @@ namespace edu.calnelix.nlp.pipeline
 					// Each stored number is passed on whether or not its bit is set. An unset
 					// field passes 0, and only the mask tells the message whether the field was
 					// present.
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfi(result, projectEquivalence_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectEquivalence(result, projectEquivalence_);
 					if ((from_bitField0_ & 2) == 2)
 					{
 						to_bitField0_ |= 2;
 					}
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfj(result, projectForwardEntailment_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectForwardEntailment(result, projectForwardEntailment_);
 					if ((from_bitField0_ & 4) == 4)
 					{
 						to_bitField0_ |= 4;
 					}
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfk(result, projectReverseEntailment_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectReverseEntailment(result, projectReverseEntailment_);
 					if ((from_bitField0_ & 8) == 8)
 					{
 						to_bitField0_ |= 8;
 					}
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfl(result, projectNegation_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectNegation(result, projectNegation_);
 					if ((from_bitField0_ & 0x10) == 16)
 					{
 						to_bitField0_ |= 0x10;
 					}
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfm(result, projectAlternation_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectAlternation(result, projectAlternation_);
 					if ((from_bitField0_ & 0x20) == 32)
 					{
 						to_bitField0_ |= 0x20;
 					}
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfn(result, projectCover_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectCover(result, projectCover_);
 					if ((from_bitField0_ & 0x40) == 64)
 					{
 						to_bitField0_ |= 0x40;
 					}
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfo(result, projectIndependence_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignProjectIndependence(result, projectIndependence_);
 					// The mask is handed over only after all seven values, so the message gets
 					// every value and the presence bits before onBuilt runs.
-					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfp(result, to_bitField0_);
+					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.assignBitField0(result, to_bitField0_);
 					base.onBuilt();
 					return result;
 				}
@@ -214,7 +214,7 @@ namespace edu.calnelix.nlp.pipeline
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void maybeForceBuilderInitialization()
 				{
-					if (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hfh())
+					if (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.isAlwaysUseFieldBuilders())
 					{
 					}
 				}
@@ -225,7 +225,7 @@ namespace edu.calnelix.nlp.pipeline
 				{
 					// A null relation is rejected before the presence bit is set. This keeps the
 					// bit and the stored number from disagreeing.
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -241,7 +241,7 @@ namespace edu.calnelix.nlp.pipeline
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setProjectForwardEntailment(edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation value)
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -257,7 +257,7 @@ namespace edu.calnelix.nlp.pipeline
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setProjectReverseEntailment(edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation value)
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -272,7 +272,7 @@ namespace edu.calnelix.nlp.pipeline
 				[LineNumberTable(new byte[] { 208, 198, 232, 99, 139, 110, 108, 102 })]
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setProjectNegation(edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation value)
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -287,7 +287,7 @@ namespace edu.calnelix.nlp.pipeline
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setProjectAlternation(edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation value)
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -302,7 +302,7 @@ namespace edu.calnelix.nlp.pipeline
 				[LineNumberTable(new byte[] { 208, 199, 48, 99, 139, 111, 108, 102 })]
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setProjectCover(edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation value)
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -317,7 +317,7 @@ namespace edu.calnelix.nlp.pipeline
 				[LineNumberTable(new byte[] { 208, 199, 84, 99, 139, 111, 108, 102 })]
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setProjectIndependence(edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation value)
 				{
-					if ((object)value == null)
+					if (value == null)
 					{
 						throw new java.lang.NullPointerException();
 					}
@@ -334,7 +334,7 @@ namespace edu.calnelix.nlp.pipeline
 				{
 					// The cast only narrows the base class's return type, so calls on this builder
 					// can still be chained.
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.mergeUnknownFields(unknownFields);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.mergeUnknownFields(unknownFields);
 				}
 
 				// The presence getters read the same bits that the setters and clear methods
@@ -378,42 +378,42 @@ namespace edu.calnelix.nlp.pipeline
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setUnknownFields(global::com.google.protobuf.UnknownFieldSet unknownFields)
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.setUnknownFields(unknownFields);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.setUnknownFields(unknownFields);
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(50825)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder addRepeatedField(global::com.google.protobuf.Descriptors.FieldDescriptor field, object value)
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.addRepeatedField(field, value);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.addRepeatedField(field, value);
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(50820)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setRepeatedField(global::com.google.protobuf.Descriptors.FieldDescriptor field, int index, object value)
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.setRepeatedField(field, index, value);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.setRepeatedField(field, index, value);
 				}
 
 				[LineNumberTable(50815)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder clearOneof(global::com.google.protobuf.Descriptors.OneofDescriptor oneof)
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.clearOneof(oneof);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.clearOneof(oneof);
 				}
 
 				[LineNumberTable(50811)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder clearField(global::com.google.protobuf.Descriptors.FieldDescriptor field)
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.clearField(field);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.clearField(field);
 				}
 
 				[LineNumberTable(50807)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder setField(global::com.google.protobuf.Descriptors.FieldDescriptor field, object value)
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.setField(field, value);
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.setField(field, value);
 				}
 
 				[LineNumberTable(new byte[] { 208, 197, 183, 103, 103, 111, 103, 111, 103, 111, 103, 111, 103, 111, 103, 111, 103, 111 })]
@@ -447,7 +447,7 @@ namespace edu.calnelix.nlp.pipeline
 				[LineNumberTable(50802)]
 				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder clone()
 				{
-					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)(object)base.clone();
+					return (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder)base.clone();
 				}
 
 				[Throws(new string[] {
@@ -461,7 +461,7 @@ namespace edu.calnelix.nlp.pipeline
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity parsedMessage = null;
 					try
 					{
-						parsedMessage = (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity)edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.hff.parsePartialFrom(input, extensionRegistry);
+						parsedMessage = (edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity)edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.parserInstance.parsePartialFrom(input, extensionRegistry);
 					}
 					catch (global::com.google.protobuf.InvalidProtocolBufferException e)
 					{
@@ -476,7 +476,7 @@ namespace edu.calnelix.nlp.pipeline
 						// This runs on both success and failure. Whatever was parsed, even partly,
 						// is merged, so a caller that catches the IOException keeps the fields
 						// read so far.
-						if ((object)parsedMessage != null)
+						if (parsedMessage != null)
 						{
 							mergeFrom(parsedMessage);
 						}
@@ -501,7 +501,7 @@ namespace edu.calnelix.nlp.pipeline
 
 				[LineNumberTable(50753)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public new edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity getDefaultInstanceForType()
+				public edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity getDefaultInstanceForType()
 				{
 					return edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.getDefaultInstance();
 				}
@@ -511,7 +511,7 @@ namespace edu.calnelix.nlp.pipeline
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public static global::com.google.protobuf.Descriptors.Descriptor getDescriptor()
 				{
-					return edu.calnelix.nlp.pipeline.CoreNLPProtos.bnn();
+					return edu.calnelix.nlp.pipeline.CoreNLPProtos.getPolarityDescriptor();
 				}
 
 				[LineNumberTable(new byte[] { 208, 197, 162, 111 })]
@@ -521,14 +521,14 @@ namespace edu.calnelix.nlp.pipeline
 					// The accessor table is filled in lazily the first time it is asked for, and
 					// later calls reuse it. Reflective calls such as setField and clearField go
 					// through this table.
-					return edu.calnelix.nlp.pipeline.CoreNLPProtos.bno().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity>.Value, ikvm.@internal.ClassLiteral<edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder>.Value);
+					return edu.calnelix.nlp.pipeline.CoreNLPProtos.getPolarityFieldAccessorTable().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity>.Value, ikvm.@internal.ClassLiteral<edu.calnelix.nlp.pipeline.CoreNLPProtos.Polarity.Builder>.Value);
 				}
 
 				[LineNumberTable(50749)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override global::com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
 				{
-					return edu.calnelix.nlp.pipeline.CoreNLPProtos.bnn();
+					return edu.calnelix.nlp.pipeline.CoreNLPProtos.getPolarityDescriptor();
 				}
 
 				// All seven relations are required. A message counts as complete only when every
@@ -575,10 +575,10 @@ namespace edu.calnelix.nlp.pipeline
 				{
 					// valueOf returns null for a stored number that matches no enum constant, for
 					// example a number parsed from a newer schema. The getter then falls back to
-					// the constant hdv and never returns null. A field that was never set stores 0
-					// and goes through the same lookup.
+					// defaultValue and never returns null. A field that was never set stores 0 and
+					// goes through the same lookup.
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation result = edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.valueOf(projectEquivalence_);
-					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.hdv;
+					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.defaultValue;
 				}
 
 				[LineNumberTable(new byte[] { 208, 198, 136, 111, 103, 102 })]
@@ -598,7 +598,7 @@ namespace edu.calnelix.nlp.pipeline
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation getProjectForwardEntailment()
 				{
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation result = edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.valueOf(projectForwardEntailment_);
-					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.hdv;
+					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.defaultValue;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -617,7 +617,7 @@ namespace edu.calnelix.nlp.pipeline
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation getProjectReverseEntailment()
 				{
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation result = edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.valueOf(projectReverseEntailment_);
-					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.hdv;
+					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.defaultValue;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -636,7 +636,7 @@ namespace edu.calnelix.nlp.pipeline
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation getProjectNegation()
 				{
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation result = edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.valueOf(projectNegation_);
-					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.hdv;
+					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.defaultValue;
 				}
 
 				[LineNumberTable(new byte[] { 208, 198, 244, 111, 103, 102 })]
@@ -655,7 +655,7 @@ namespace edu.calnelix.nlp.pipeline
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation getProjectAlternation()
 				{
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation result = edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.valueOf(projectAlternation_);
-					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.hdv;
+					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.defaultValue;
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -674,7 +674,7 @@ namespace edu.calnelix.nlp.pipeline
 				public edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation getProjectCover()
 				{
 					edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation result = edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.valueOf(projectCover_);
-					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.hdv;
+					return (result != null) ? result : edu.calnelix.nlp.pipeline.CoreNLPProtos.NaturalLogicRelation.defaultValue;
 				}
 			}
 		}

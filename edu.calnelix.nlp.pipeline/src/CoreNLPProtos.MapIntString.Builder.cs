@@ -173,7 +173,7 @@ namespace edu.calnelix.nlp.pipeline
                     return result;
                 }
 
-                public new global::edu.calnelix.nlp.pipeline.CoreNLPProtos.MapIntString getDefaultInstanceForType()
+                public global::edu.calnelix.nlp.pipeline.CoreNLPProtos.MapIntString getDefaultInstanceForType()
                 {
                     return edu.calnelix.nlp.pipeline.CoreNLPProtos.MapIntString.getDefaultInstance();
                 }
@@ -182,7 +182,7 @@ namespace edu.calnelix.nlp.pipeline
                 /// Returns a read-only view, so callers cannot change value_ while skipping
                 /// ensureValueIsMutable and onChanged.
                 /// </summary>
-                public new global::com.google.protobuf.ProtocolStringList getValueList()
+                public global::com.google.protobuf.ProtocolStringList getValueList()
                 {
                     return value_.getUnmodifiableView();
                 }
@@ -211,7 +211,7 @@ namespace edu.calnelix.nlp.pipeline
                 /// The wrapper stops callers from writing into key_, which may be shared with a
                 /// message that was already built.
                 /// </summary>
-                public new global::java.util.List getKeyList()
+                public global::java.util.List getKeyList()
                 {
                     return java.util.Collections.unmodifiableList(key_);
                 }
@@ -252,12 +252,12 @@ namespace edu.calnelix.nlp.pipeline
 
                 /// <summary>
                 /// The list is made mutable before the bulk add because the helper writes straight
-                /// into key_ through the Collection cast.
+                /// into key_.
                 /// </summary>
                 public edu.calnelix.nlp.pipeline.CoreNLPProtos.MapIntString.Builder addAllKey(global::java.lang.Iterable values)
                 {
                     ensureKeyIsMutable();
-                    global::com.google.protobuf.AbstractMessageLite.Builder.addAll(values, (java.util.Collection)key_);
+                    global::com.google.protobuf.AbstractMessageLite.Builder.addAll(values, key_);
                     onChanged();
                     return this;
                 }
@@ -274,21 +274,21 @@ namespace edu.calnelix.nlp.pipeline
                     return this;
                 }
 
-                public new int getValueCount()
+                public int getValueCount()
                 {
-                    return ((java.util.List)value_).size();
+                    return value_.size();
                 }
 
                 /// <summary>
                 /// If the entry was stored as bytes, the lazy list turns it into a string when it
                 /// is read.
                 /// </summary>
-                public new string getValue(int index)
+                public string getValue(int index)
                 {
-                    return (string)((java.util.List)value_).get(index);
+                    return (string)value_.get(index);
                 }
 
-                public new global::com.google.protobuf.ByteString getValueBytes(int index)
+                public global::com.google.protobuf.ByteString getValueBytes(int index)
                 {
                     return value_.getByteString(index);
                 }
@@ -304,7 +304,7 @@ namespace edu.calnelix.nlp.pipeline
                         throw new java.lang.NullPointerException();
                     }
                     ensureValueIsMutable();
-                    ((java.util.List)value_).set(index, value);
+                    value_.set(index, value);
                     onChanged();
                     return this;
                 }
@@ -319,7 +319,7 @@ namespace edu.calnelix.nlp.pipeline
                         throw new java.lang.NullPointerException();
                     }
                     ensureValueIsMutable();
-                    ((java.util.List)value_).add(value);
+                    value_.add(value);
                     onChanged();
                     return this;
                 }
@@ -327,7 +327,7 @@ namespace edu.calnelix.nlp.pipeline
                 public edu.calnelix.nlp.pipeline.CoreNLPProtos.MapIntString.Builder addAllValue(global::java.lang.Iterable values)
                 {
                     ensureValueIsMutable();
-                    global::com.google.protobuf.AbstractMessageLite.Builder.addAll(values, (java.util.Collection)value_);
+                    global::com.google.protobuf.AbstractMessageLite.Builder.addAll(values, value_);
                     onChanged();
                     return this;
                 }

@@ -39,7 +39,7 @@ namespace edu.calnelix.nlp.pipeline
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return CoreNLPProtos.CorefChain.CorefMention.hsi;
+                        return CoreNLPProtos.CorefChain.CorefMention.parserInstance;
                     }
                 }
                 
@@ -92,25 +92,25 @@ namespace edu.calnelix.nlp.pipeline
                         if (other.hasMentionType())
                         {
                             this.bitField0_ |= 2;
-                            this.mentionType_ = CoreNLPProtos.CorefChain.CorefMention.hsw(other);
+                            this.mentionType_ = CoreNLPProtos.CorefChain.CorefMention.mentionTypeOf(other);
                             this.onChanged();
                         }
                         if (other.hasNumber())
                         {
                             this.bitField0_ |= 4;
-                            this.number_ = CoreNLPProtos.CorefChain.CorefMention.hsx(other);
+                            this.number_ = CoreNLPProtos.CorefChain.CorefMention.numberOf(other);
                             this.onChanged();
                         }
                         if (other.hasGender())
                         {
                             this.bitField0_ |= 8;
-                            this.gender_ = CoreNLPProtos.CorefChain.CorefMention.hsy(other);
+                            this.gender_ = CoreNLPProtos.CorefChain.CorefMention.genderOf(other);
                             this.onChanged();
                         }
                         if (other.hasAnimacy())
                         {
                             this.bitField0_ |= 16;
-                            this.animacy_ = CoreNLPProtos.CorefChain.CorefMention.hsz(other);
+                            this.animacy_ = CoreNLPProtos.CorefChain.CorefMention.animacyOf(other);
                             this.onChanged();
                         }
                         if (other.hasBeginIndex())
@@ -133,18 +133,18 @@ namespace edu.calnelix.nlp.pipeline
                         {
                             this.setPosition(other.getPosition());
                         }
-                        this.mergeUnknownFields(CoreNLPProtos.CorefChain.CorefMention.hta(other));
+                        this.mergeUnknownFields(CoreNLPProtos.CorefChain.CorefMention.unknownFieldsOf(other));
                         this.onChanged();
                         return this;
                     }
                     
                     [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)]
-                    internal Builder(CoreNLPProtos.jt unused) : this()
+                    internal Builder(CoreNLPProtos.ConstructorMarker unused) : this()
                     {
                     }
                     
                     [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic)]
-                    internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, CoreNLPProtos.jt unused) : this(parent)
+                    internal Builder(com.google.protobuf.GeneratedMessageV3.BuilderParent parent, CoreNLPProtos.ConstructorMarker unused) : this(parent)
                     {
                     }
                     
@@ -169,67 +169,67 @@ namespace edu.calnelix.nlp.pipeline
                     
                     private void maybeForceBuilderInitialization()
                     {
-                        if (CoreNLPProtos.CorefChain.CorefMention.hsk())
+                        if (CoreNLPProtos.CorefChain.CorefMention.isAlwaysUseFieldBuilders())
                         {
                         }
                     }
                     
                     public CoreNLPProtos.CorefChain.CorefMention buildPartial()
                     {
-                        CoreNLPProtos.CorefChain.CorefMention result = new CoreNLPProtos.CorefChain.CorefMention(this, (CoreNLPProtos.jt)null);
+                        CoreNLPProtos.CorefChain.CorefMention result = new CoreNLPProtos.CorefChain.CorefMention(this, (CoreNLPProtos.ConstructorMarker)null);
                         int fromBitField0_ = this.bitField0_;
                         int toBitField0_ = 0;
                         if ((fromBitField0_ & 1) == 1)
                         {
                             toBitField0_ |= 1;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsl(result, this.mentionID_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignMentionID(result, this.mentionID_);
                         if ((fromBitField0_ & 2) == 2)
                         {
                             toBitField0_ |= 2;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsm(result, this.mentionType_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignMentionType(result, this.mentionType_);
                         if ((fromBitField0_ & 4) == 4)
                         {
                             toBitField0_ |= 4;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsn(result, this.number_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignNumber(result, this.number_);
                         if ((fromBitField0_ & 8) == 8)
                         {
                             toBitField0_ |= 8;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hso(result, this.gender_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignGender(result, this.gender_);
                         if ((fromBitField0_ & 16) == 16)
                         {
                             toBitField0_ |= 16;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsp(result, this.animacy_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignAnimacy(result, this.animacy_);
                         if ((fromBitField0_ & 32) == 32)
                         {
                             toBitField0_ |= 32;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsq(result, this.beginIndex_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignBeginIndex(result, this.beginIndex_);
                         if ((fromBitField0_ & 64) == 64)
                         {
                             toBitField0_ |= 64;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsr(result, this.endIndex_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignEndIndex(result, this.endIndex_);
                         if ((fromBitField0_ & 128) == 128)
                         {
                             toBitField0_ |= 128;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hss(result, this.headIndex_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignHeadIndex(result, this.headIndex_);
                         if ((fromBitField0_ & 256) == 256)
                         {
                             toBitField0_ |= 256;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hst(result, this.sentenceIndex_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignSentenceIndex(result, this.sentenceIndex_);
                         if ((fromBitField0_ & 512) == 512)
                         {
                             toBitField0_ |= 512;
                         }
-                        CoreNLPProtos.CorefChain.CorefMention.hsu(result, this.position_);
-                        CoreNLPProtos.CorefChain.CorefMention.hsv(result, toBitField0_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignPosition(result, this.position_);
+                        CoreNLPProtos.CorefChain.CorefMention.assignBitField0(result, toBitField0_);
                         this.onBuilt();
                         return result;
                     }
@@ -354,7 +354,7 @@ namespace edu.calnelix.nlp.pipeline
                         CoreNLPProtos.CorefChain.CorefMention mention = null;
                         try
                         {
-                            mention = (CoreNLPProtos.CorefChain.CorefMention)CoreNLPProtos.CorefChain.CorefMention.hsi.parsePartialFrom(input, extensionRegistry);
+                            mention = (CoreNLPProtos.CorefChain.CorefMention)CoreNLPProtos.CorefChain.CorefMention.parserInstance.parsePartialFrom(input, extensionRegistry);
                         }
                         catch (com.google.protobuf.InvalidProtocolBufferException e)
                         {
@@ -389,17 +389,17 @@ namespace edu.calnelix.nlp.pipeline
                     [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
                     public static com.google.protobuf.Descriptors.Descriptor getDescriptor()
                     {
-                        return CoreNLPProtos.bmv();
+                        return CoreNLPProtos.getCorefMentionDescriptor();
                     }
                     
                     protected override com.google.protobuf.GeneratedMessageV3.FieldAccessorTable internalGetFieldAccessorTable()
                     {
-                        return CoreNLPProtos.bmw().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention.Builder>.Value);
+                        return CoreNLPProtos.getCorefMentionFieldAccessorTable().ensureFieldAccessorsInitialized(ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention>.Value, ikvm.@internal.ClassLiteral<CoreNLPProtos.CorefChain.CorefMention.Builder>.Value);
                     }
                     
                     public override com.google.protobuf.Descriptors.Descriptor getDescriptorForType()
                     {
-                        return CoreNLPProtos.bmv();
+                        return CoreNLPProtos.getCorefMentionDescriptor();
                     }
                     
                     public sealed override bool isInitialized()
@@ -451,9 +451,9 @@ namespace edu.calnelix.nlp.pipeline
                         object value = this.mentionType_;
                         if (value is string)
                         {
-                            global::com.google.protobuf.ByteString b = global::com.google.protobuf.ByteString.copyFromUtf8((string)value);
-                            this.mentionType_ = b;
-                            return b;
+                            global::com.google.protobuf.ByteString bytes = global::com.google.protobuf.ByteString.copyFromUtf8((string)value);
+                            this.mentionType_ = bytes;
+                            return bytes;
                         }
                         return (global::com.google.protobuf.ByteString)value;
                     }
@@ -516,9 +516,9 @@ namespace edu.calnelix.nlp.pipeline
                         object value = this.number_;
                         if (value is string)
                         {
-                            global::com.google.protobuf.ByteString b = global::com.google.protobuf.ByteString.copyFromUtf8((string)value);
-                            this.number_ = b;
-                            return b;
+                            global::com.google.protobuf.ByteString bytes = global::com.google.protobuf.ByteString.copyFromUtf8((string)value);
+                            this.number_ = bytes;
+                            return bytes;
                         }
                         return (global::com.google.protobuf.ByteString)value;
                     }
